@@ -1,0 +1,21 @@
+using LORLAVIK.Contracts.Circuito;
+using System.Runtime.Serialization;
+
+namespace LORLAVIK.Contracts.Endoso
+{
+    [DataContract(Namespace = "http://www.vendor.example/ALBEVIA/")]
+    public class RequestConfiguracionEndosoDTO
+    {
+        [DataMember]
+        public long IdPoliza { get; set; }
+
+        [DataMember]
+        public long IdCertificado { get; set; }
+
+        [DataMember]
+        public string CodPoliza { get; set; }
+
+        [DataMember]
+        public string Comando { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace LORLAVIK.Contracts.Infra
+{
+    public static class Namespaces
+    {
+        public const string WsNamespace = "http://www.vendor.example/ALBEVIA/";
+    }
+}

@@ -1,0 +1,101 @@
+using SelfServiceWebV2.Models.PolizaDetalle;
+using SelfServiceWebV2.SrvOperacionV5Garvotra;
+using SelfServiceWebV2.SrvSxAlvaviaHelpers;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+namespace SelfServiceWebV2.Logic.Consulta
+{
+	public class GetArchivosPolizaHelper
+	{
+		private static GetArchivosPolizaHelper instancia;
+		public static GetArchivosPolizaHelper GetInstance
+		{
+			get
+			{
+				bool flag = GetArchivosPolizaHelper.instancia == null;
+				if (flag)
+				{
+					GetArchivosPolizaHelper.instancia = new GetArchivosPolizaHelper();
+				}
+				return GetArchivosPolizaHelper.instancia;
+			}
+		}
+		private SxAlvaviaHelpersWebServiceSoapClient SrvSxGarvotraHelpers;
+		private OperacionWebServiceSoapClient SrvOpGarvotra
+		{
+			get;
+			set;
+		}
+		public GetArchivosPolizaHelper()
+		{
+			this.SrvSxGarvotraHelpers = new SxAlvaviaHelpersWebServiceSoapClient();
+			this.SrvOpGarvotra = new OperacionWebServiceSoapClient();
+		}
+		public List<PolizaDetalleArchivoVM> getArchivos(long idPoliza, long idCertificado)
+		{
+			List<PolizaDetalleArchivoVM> list = new List<PolizaDetalleArchivoVM>();
+			SrvSxAlvaviaHelpers.ContextDTO contextDTO = new SrvSxAlvaviaHelpers.ContextDTO();
+			contextDTO.preset = AppInfo.Instance.GarvotraSessionFactoryConfigName;
+			contextDTO.UserName = AppInfo.Instance.GarvotraUserName;
+			contextDTO.culture = AppInfo.Instance.GarvotraCulture;
+			ResultListDTOOfOutputFileEfDTO val = this.SrvSxGarvotraHelpers.ListarArchivosOPUECE(contextDTO, idPoliza, idCertificado, AppInfo.Instance.GarvotraCodTipoCarpetaElectronica);
+			OutputFileEfDTO[] resultList = val.ResultList;
+			for (int i = 0; i < resultList.Length; i++)
+			{
+				OutputFileEfDTO outputFileEfDTO = resultList[i];
+				list.Add(new PolizaDetalleArchivoVM(outputFileEfDTO.IdArchivo, outputFileEfDTO.FileName, outputFileEfDTO.Descripcion, outputFileEfDTO.CodTipoCarpetaElectronica));
+			}
+			return list;
+		}
+		public List<ItemHistorialVM> getHistorialConArchivos(long idPoliza, long idCertificado)
+		{
+			List<ItemHistorialVM> list = new List<ItemHistorialVM>();
+			SrvSxAlvaviaHelpers.ContextDTO contextDTO = new SrvSxAlvaviaHelpers.ContextDTO();
+			contextDTO.preset = AppInfo.Instance.GarvotraSessionFactoryConfigName;
+			contextDTO.UserName = AppInfo.Instance.GarvotraUserName;
+			contextDTO.culture = AppInfo.Instance.GarvotraCulture;
+			ResultListDTOOfOPConArchivosDTO val = this.SrvSxGarvotraHelpers.HistorialPolizaConArchivosCE(contextDTO, idPoliza, idCertificado, AppInfo.Instance.GarvotraCodTipoCarpetaElectronica);
+			bool flag = val.ResultList != null;
+			if (flag)
+			{
+				OPConArchivosDTO[] resultList = val.ResultList;
+				for (int i = 0; i < resultList.Length; i++)
+				{
+					OPConArchivosDTO oPConArchivosDTO = resultList[i];
+					ItemHistorialVM itemHistorialVM = new ItemHistorialVM();
+					itemHistorialVM.MotivoEndoso = oPConArchivosDTO.MotivoEndoso;
+					itemHistorialVM.FechaEndoso = oPConArchivosDTO.FechaEndoso;
+					OutputFileEfDTO[] archivos = oPConArchivosDTO.Archivos;
+					for (int j = 0; j < archivos.Length; j++)
+					{
+						OutputFileEfDTO outputFileEfDTO = archivos[j];
+						itemHistorialVM.Archivos.Add(new PolizaDetalleArchivoVM(outputFileEfDTO.IdArchivo, outputFileEfDTO.FileName, outputFileEfDTO.Descripcion, outputFileEfDTO.CodTipoCarpetaElectronica));
+					}
+					list.Add(itemHistorialVM);
+				}
+			}
+			list = list.OrderByDescending((ItemHistorialVM x) => x.FechaEndoso).ToList<ItemHistorialVM>();
+			return list;
+		}
+		public byte[] getArchivoCE(string nombreArchivo, long idArchivo)
+		{
+			SrvOperacionV5Garvotra.ContextDTO contextDTO = new SrvOperacionV5Garvotra.ContextDTO();
+			contextDTO.preset = AppInfo.Instance.GarvotraSessionFactoryConfigName;
+			contextDTO.UserName = AppInfo.Instance.GarvotraUserName;
+			contextDTO.culture = AppInfo.Instance.GarvotraCulture;
+			ResultValueDTOOfArrayOfByte archivoCE = this.SrvOpGarvotra.GetArchivoCE(contextDTO, idArchivo, nombreArchivo);
+			bool flag = archivoCE.result != null;
+			byte[] result;
+			if (flag)
+			{
+				result = archivoCE.result;
+			}
+			else
+			{
+				result = null;
+			}
+			return result;
+		}
+	}
+}

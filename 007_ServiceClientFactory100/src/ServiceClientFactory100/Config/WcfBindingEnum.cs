@@ -1,0 +1,10 @@
+namespace SxServiceClientFactory.Config
+{
+    public enum WcfBindingEnum
+    {
+        netTcp = 0,
+        netNamePipe = 1,
+        wsBasicBinding = 2,
+        wsHttpBinding = 3
+    }
+}
