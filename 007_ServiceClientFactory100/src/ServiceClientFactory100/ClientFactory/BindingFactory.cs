@@ -51,6 +51,17 @@ namespace SxServiceClientFactory.ClientFactory
                         retorno = new WSHttpBinding(bindingName);
                     }
                     break;
+                case WcfBindingEnum.NetHttpsBinding:
+                    // Mono no implementa NetHttpsBinding: se usa la configuracion basicHttpBinding de igual nombre
+                    if (string.IsNullOrWhiteSpace(bindingName))
+                    {
+                        retorno = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+                    }
+                    else
+                    {
+                        retorno = new BasicHttpBinding(bindingName);
+                    }
+                    break;
             }
 
             return retorno;

@@ -5,6 +5,7 @@ namespace SxServiceClientFactory.Config
         netTcp = 0,
         netNamePipe = 1,
         wsBasicBinding = 2,
-        wsHttpBinding = 3
+        wsHttpBinding = 3,
+        NetHttpsBinding = 4
     }
 }

@@ -1,5 +1,4 @@
 using LORLAVIK.Contracts.Circuito;
-using LORLAVIK.Contracts.Common;
 using System.Data;
 using System.Runtime.Serialization;
 
