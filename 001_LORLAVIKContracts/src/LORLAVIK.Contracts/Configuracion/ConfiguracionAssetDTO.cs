@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 namespace LORLAVIK.Contracts.Configuracion
 {
     [DataContract(Namespace = "http://www.vendor-platform.example/API/")]
+    [KnownType(typeof(ConfiguracionAssetFileDTO)), KnownType(typeof(ConfiguracionAssetTextDTO))]
     public class ConfiguracionAssetDTO
     {
         [DataMember]

@@ -5,6 +5,7 @@ namespace LORLAVIK.Contracts.Usuarios
     using LORLAVIK.Contracts.Circuito;
 
     [DataContract(Namespace = "http://www.sxapi.example/SXAPI/")]
+    [KnownType(typeof(ResponseLoginUsuarioDTO))]
     public class ResponseInvocacionUsuarioDTO
     {
         #region *************************** Fields **********************************
