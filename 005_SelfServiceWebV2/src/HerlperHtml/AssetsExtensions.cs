@@ -73,7 +73,7 @@ namespace SelfServiceWebV2.HerlperHtml {
       if (asset.GetType() != typeof(ConfiguracionAssetFileDTO)) return GetUrlDefaultAssetFile(url, valueDefaultPath);
       var t = (ConfiguracionAssetFileDTO)(object)asset;
 
-      string actionUrl = url.Action("Download", "AssetFile", new { id = t.IdAsset });
+      string actionUrl = url.Action("Download", "AssetFile", new { idAsset = t.IdAsset, area = "" });
 
       return actionUrl;
     }

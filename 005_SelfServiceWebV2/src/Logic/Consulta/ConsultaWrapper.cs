@@ -1,7 +1,7 @@
 using LORLAVIK.Contracts.Base;
 using LORLAVIK.Contracts.Circuito;
 using LORLAVIK.Contracts.ConsultaCartera;
-using SxServiceClientFactory;
+using ClientFactory = SxServiceClientFactory.ClientFactory;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -22,6 +22,11 @@ namespace SelfServiceWebV2.Controllers
             return View();
         }
 
+        public ActionResult Unauthorised()
+        {
+            return View();
+        }
+
         [Helper.AjaxValidateAntiForgeryToken]
         [HttpPost]
         public JsonResult IsAutenticathed()

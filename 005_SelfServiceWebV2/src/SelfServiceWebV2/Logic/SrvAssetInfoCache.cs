@@ -1,6 +1,6 @@
 using LORLAVIK.Contracts.Base;
 using LORLAVIK.Contracts.Configuracion;
-using SxServiceClientFactory;
+using ClientFactory = SxServiceClientFactory.ClientFactory;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,7 +5,7 @@ using LORLAVIK.Contracts.Usuarios;
 using Newtonsoft.Json;
 using SelfServiceWebV2.Helper;
 using SelfServiceWebV2.Models;
-using SxServiceClientFactory;
+using ClientFactory = SxServiceClientFactory.ClientFactory;
 using System;
 using System.Configuration;
 using System.Collections.Generic;

@@ -10,10 +10,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     public class ClienteDTO : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private ClienteFormaDebitoDTO[] formasDeDebitoField;
-        
-        private AuditInfoStructDTO auditInfoField;
-        
         private byte[] guidStampField;
         
         private long idField;
@@ -120,8 +116,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         private string sucursalBancariaField;
         
-        private GenericDTOOfNullableOfInt64 grupoEconomicoField;
-        
         private string numeroCuentaDebitoField;
         
         private string observacionesField;
@@ -195,30 +189,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         private System.Nullable<System.DateTime> fecContratoField;
         
         private string codProfesionField;
-        
-        private UDFProperty[] uDFExtensionPropertiesField;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
-        public ClienteFormaDebitoDTO[] FormasDeDebito {
-            get {
-                return this.formasDeDebitoField;
-            }
-            set {
-                this.formasDeDebitoField = value;
-                this.RaisePropertyChanged("FormasDeDebito");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public AuditInfoStructDTO AuditInfo {
-            get {
-                return this.auditInfoField;
-            }
-            set {
-                this.auditInfoField = value;
-                this.RaisePropertyChanged("AuditInfo");
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=2)]
         public byte[] GuidStamp {
@@ -803,17 +773,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=55)]
-        public GenericDTOOfNullableOfInt64 GrupoEconomico {
-            get {
-                return this.grupoEconomicoField;
-            }
-            set {
-                this.grupoEconomicoField = value;
-                this.RaisePropertyChanged("GrupoEconomico");
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=56)]
         public string NumeroCuentaDebito {
             get {
@@ -1218,17 +1177,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
             set {
                 this.codProfesionField = value;
                 this.RaisePropertyChanged("CodProfesion");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(Order=93)]
-        public UDFProperty[] UDFExtensionProperties {
-            get {
-                return this.uDFExtensionPropertiesField;
-            }
-            set {
-                this.uDFExtensionPropertiesField = value;
-                this.RaisePropertyChanged("UDFExtensionProperties");
             }
         }
         

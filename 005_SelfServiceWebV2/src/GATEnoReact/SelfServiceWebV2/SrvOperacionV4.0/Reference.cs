@@ -41,20 +41,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://IAPServicesBus.sancorseguros.com/OperacionWebService")]
     public partial class GetBeneficiariosVidaPorIdItemResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private ResultListDTOOfItemVidaBeneficiarioDTO getBeneficiariosVidaPorIdItemResultField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ResultListDTOOfItemVidaBeneficiarioDTO GetBeneficiariosVidaPorIdItemResult {
-            get {
-                return this.getBeneficiariosVidaPorIdItemResultField;
-            }
-            set {
-                this.getBeneficiariosVidaPorIdItemResultField = value;
-                this.RaisePropertyChanged("GetBeneficiariosVidaPorIdItemResult");
-            }
-        }
-        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -72,20 +58,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://IAPServicesBus.sancorseguros.com/OperacionWebService")]
     public partial class GetDetalleVidaSaldoDeudorPorIdItemResponse : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private ResultListDTOOfItemVidaSaldoDeudorDetalleDTO getDetalleVidaSaldoDeudorPorIdItemResultField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ResultListDTOOfItemVidaSaldoDeudorDetalleDTO GetDetalleVidaSaldoDeudorPorIdItemResult {
-            get {
-                return this.getDetalleVidaSaldoDeudorPorIdItemResultField;
-            }
-            set {
-                this.getDetalleVidaSaldoDeudorPorIdItemResultField = value;
-                this.RaisePropertyChanged("GetDetalleVidaSaldoDeudorPorIdItemResult");
-            }
-        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -105,20 +77,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://IAPServicesBus.sancorseguros.com/OperacionWebService")]
     public partial class GetDependientesPorIdItemResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private ResultListDTOOfItemAsistenciaDependienteDTO getDependientesPorIdItemResultField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ResultListDTOOfItemAsistenciaDependienteDTO GetDependientesPorIdItemResult {
-            get {
-                return this.getDependientesPorIdItemResultField;
-            }
-            set {
-                this.getDependientesPorIdItemResultField = value;
-                this.RaisePropertyChanged("GetDependientesPorIdItemResult");
-            }
-        }
-        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -136,20 +94,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://IAPServicesBus.sancorseguros.com/OperacionWebService")]
     public partial class GetRiesgosACopiarResponse : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private ResultListDTOOfDatosCopiaRiesgoDTO getRiesgosACopiarResultField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ResultListDTOOfDatosCopiaRiesgoDTO GetRiesgosACopiarResult {
-            get {
-                return this.getRiesgosACopiarResultField;
-            }
-            set {
-                this.getRiesgosACopiarResultField = value;
-                this.RaisePropertyChanged("GetRiesgosACopiarResult");
-            }
-        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -169,20 +113,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://IAPServicesBus.sancorseguros.com/OperacionWebService")]
     public partial class GetRiesgosACopiarPorOrdenResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private ResultListDTOOfDatosCopiaRiesgoDTO getRiesgosACopiarPorOrdenResultField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ResultListDTOOfDatosCopiaRiesgoDTO GetRiesgosACopiarPorOrdenResult {
-            get {
-                return this.getRiesgosACopiarPorOrdenResultField;
-            }
-            set {
-                this.getRiesgosACopiarPorOrdenResultField = value;
-                this.RaisePropertyChanged("GetRiesgosACopiarPorOrdenResult");
-            }
-        }
-        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -201,20 +131,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://IAPServicesBus.sancorseguros.com/OperacionWebService")]
     public partial class GetImporteAjusteRastreadorResponse : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private ResultValueDTOOfDecimal getImporteAjusteRastreadorResultField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0, Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ResultValueDTOOfDecimal GetImporteAjusteRastreadorResult {
-            get {
-                return this.getImporteAjusteRastreadorResultField;
-            }
-            set {
-                this.getImporteAjusteRastreadorResultField = value;
-                this.RaisePropertyChanged("GetImporteAjusteRastreadorResult");
-            }
-        }
-        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -223,92 +139,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://IAPServicesBus.sancorseguros.com/OperacionWebService", ConfigurationName="SrvOperacionV5Garvotra.OperacionWebServiceSoap")]
-    public partial interface OperacionWebServiceSoap {
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetPolizaPendientesRenovacionRequest) of message GetPolizaPendientesRenovacionRequest does not match the default value (GetPolizaPendientesRenovacion)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetPolizaPendientesRenova" +
-            "cion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetPolizaPendientesRenovacionResponse GetPolizaPendientesRenovacion(GetPolizaPendientesRenovacionRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetPolizaPendientesRenovacionRequest) of message GetPolizaPendientesRenovacionRequest does not match the default value (GetPolizaPendientesRenovacion)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetPolizaPendientesRenova" +
-            "cion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task<GetPolizaPendientesRenovacionResponse> GetPolizaPendientesRenovacionAsync(GetPolizaPendientesRenovacionRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetBeneficiariosVidaPorIdItemRequest) of message GetBeneficiariosVidaPorIdItemRequest does not match the default value (GetBeneficiariosVidaPorIdItem)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetBeneficiariosVidaPorId" +
-            "Item", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetBeneficiariosVidaPorIdItemResponse GetBeneficiariosVidaPorIdItem(GetBeneficiariosVidaPorIdItemRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetBeneficiariosVidaPorIdItemRequest) of message GetBeneficiariosVidaPorIdItemRequest does not match the default value (GetBeneficiariosVidaPorIdItem)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetBeneficiariosVidaPorId" +
-            "Item", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task<GetBeneficiariosVidaPorIdItemResponse> GetBeneficiariosVidaPorIdItemAsync(GetBeneficiariosVidaPorIdItemRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetDetalleVidaSaldoDeudorPorIdItemRequest) of message GetDetalleVidaSaldoDeudorPorIdItemRequest does not match the default value (GetDetalleVidaSaldoDeudorPorIdItem)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetDetalleVidaSaldoDeudor" +
-            "PorIdItem", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetDetalleVidaSaldoDeudorPorIdItemResponse GetDetalleVidaSaldoDeudorPorIdItem(GetDetalleVidaSaldoDeudorPorIdItemRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetDetalleVidaSaldoDeudorPorIdItemRequest) of message GetDetalleVidaSaldoDeudorPorIdItemRequest does not match the default value (GetDetalleVidaSaldoDeudorPorIdItem)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetDetalleVidaSaldoDeudor" +
-            "PorIdItem", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task<GetDetalleVidaSaldoDeudorPorIdItemResponse> GetDetalleVidaSaldoDeudorPorIdItemAsync(GetDetalleVidaSaldoDeudorPorIdItemRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetDependientesPorIdItemRequest) of message GetDependientesPorIdItemRequest does not match the default value (GetDependientesPorIdItem)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetDependientesPorIdItem", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetDependientesPorIdItemResponse GetDependientesPorIdItem(GetDependientesPorIdItemRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetDependientesPorIdItemRequest) of message GetDependientesPorIdItemRequest does not match the default value (GetDependientesPorIdItem)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetDependientesPorIdItem", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task<GetDependientesPorIdItemResponse> GetDependientesPorIdItemAsync(GetDependientesPorIdItemRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetRiesgosACopiarRequest) of message GetRiesgosACopiarRequest does not match the default value (GetRiesgosACopiar)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetRiesgosACopiar", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetRiesgosACopiarResponse GetRiesgosACopiar(GetRiesgosACopiarRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetRiesgosACopiarRequest) of message GetRiesgosACopiarRequest does not match the default value (GetRiesgosACopiar)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetRiesgosACopiar", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task<GetRiesgosACopiarResponse> GetRiesgosACopiarAsync(GetRiesgosACopiarRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetRiesgosACopiarPorOrdenRequest) of message GetRiesgosACopiarPorOrdenRequest does not match the default value (GetRiesgosACopiarPorOrden)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetRiesgosACopiarPorO" +
-            "rden", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetRiesgosACopiarPorOrdenResponse GetRiesgosACopiarPorOrden(GetRiesgosACopiarPorOrdenRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetRiesgosACopiarPorOrdenRequest) of message GetRiesgosACopiarPorOrdenRequest does not match the default value (GetRiesgosACopiarPorOrden)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetRiesgosACopiarPorO" +
-            "rden", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task<GetRiesgosACopiarPorOrdenResponse> GetRiesgosACopiarPorOrdenAsync(GetRiesgosACopiarPorOrdenRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetImporteAjusteRastreadorRequest) of message GetImporteAjusteRastreadorRequest does not match the default value (GetImporteAjusteRastreador)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetImporteAjusteRastre" +
-            "ador", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        GetImporteAjusteRastreadorResponse GetImporteAjusteRastreador(GetImporteAjusteRastreadorRequest request);
-        
-        // CODEGEN: Generating message contract since the wrapper name (GetImporteAjusteRastreadorRequest) of message GetImporteAjusteRastreadorRequest does not match the default value (GetImporteAjusteRastreador)
-        [System.ServiceModel.OperationContractAttribute(Action="http://IAPServicesBus.sancorseguros.com/OperacionWebService/GetImporteAjusteRastre" +
-            "ador", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        System.Threading.Tasks.Task<GetImporteAjusteRastreadorResponse> GetImporteAjusteRastreadorAsync(GetImporteAjusteRastreadorRequest request);
     }
     
     /// <remarks/>
@@ -347,10 +177,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public long id;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
-        public DataSelection DataSelection;
     }
     
     /// <remarks/>
@@ -368,10 +194,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public long id;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
-        public DataSelection DataSelection;
     }
     
     /// <remarks/>
@@ -389,10 +211,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public long id;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
-        public DataSelection DataSelection;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
@@ -414,10 +232,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public long idPoliza;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
-        public DataSelection DataSelection;
     }
     
     /// <remarks/>
@@ -443,10 +257,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
         public long idOperacion;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
-        public DataSelection DataSelection;
     }
     
     /// <remarks/>
@@ -724,70 +534,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.GetHistorialCambiosItemAsync(properties, idItem);
         }
         
-        public ResultListDTOOfItemsPorPolizaYCertificadoDTO GetItemsPorPolizaYCertificado(ContextDTO contextDTO, long idPoliza, long idCertificado) {
-            return base.Channel.GetItemsPorPolizaYCertificado(contextDTO, idPoliza, idCertificado);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfItemsPorPolizaYCertificadoDTO> GetItemsPorPolizaYCertificadoAsync(ContextDTO contextDTO, long idPoliza, long idCertificado) {
-            return base.Channel.GetItemsPorPolizaYCertificadoAsync(contextDTO, idPoliza, idCertificado);
-        }
-        
-        public ResultListDTOOfItemGeneralDTO GetRiesgosAsegurados(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetRiesgosAsegurados(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfItemGeneralDTO> GetRiesgosAseguradosAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetRiesgosAseguradosAsync(properties, idOperacion);
-        }
-        
-        public ResultListDTOOfItemGeneralDTO GetRiesgosAseguradosMovimiento(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetRiesgosAseguradosMovimiento(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfItemGeneralDTO> GetRiesgosAseguradosMovimientoAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetRiesgosAseguradosMovimientoAsync(properties, idOperacion);
-        }
-        
-        public ResultListDTOOfItemGeneralDTO GetRiesgosAseguradosPaginado(ContextDTO properties, DatosBienesUEDTO datosBienesUE) {
-            return base.Channel.GetRiesgosAseguradosPaginado(properties, datosBienesUE);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfItemGeneralDTO> GetRiesgosAseguradosPaginadoAsync(ContextDTO properties, DatosBienesUEDTO datosBienesUE) {
-            return base.Channel.GetRiesgosAseguradosPaginadoAsync(properties, datosBienesUE);
-        }
-        
-        public ResultListDTOOfOperacionDTO GetOperacionesPorPatente(ContextDTO properties, string patente) {
-            return base.Channel.GetOperacionesPorPatente(properties, patente);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfOperacionDTO> GetOperacionesPorPatenteAsync(ContextDTO properties, string patente) {
-            return base.Channel.GetOperacionesPorPatenteAsync(properties, patente);
-        }
-        
-        public ResultListDTOOfItemGeneralDTO ImportarItemsOperacion(ContextDTO properties, ImportarItemsOperacionDTO importarItemsOperacionDTO) {
-            return base.Channel.ImportarItemsOperacion(properties, importarItemsOperacionDTO);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfItemGeneralDTO> ImportarItemsOperacionAsync(ContextDTO properties, ImportarItemsOperacionDTO importarItemsOperacionDTO) {
-            return base.Channel.ImportarItemsOperacionAsync(properties, importarItemsOperacionDTO);
-        }
-        
-        public ResultListDTOOfRecuperadorDeltaDTO GetDeltaItem(ContextDTO properties, long idItem, long idOperacionAct, long idOperacionMod) {
-            return base.Channel.GetDeltaItem(properties, idItem, idOperacionAct, idOperacionMod);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfRecuperadorDeltaDTO> GetDeltaItemAsync(ContextDTO properties, long idItem, long idOperacionAct, long idOperacionMod) {
-            return base.Channel.GetDeltaItemAsync(properties, idItem, idOperacionAct, idOperacionMod);
-        }
-        
-        public ResultListDTOOfMovimientosBeneficiariosDTO GetMovimientosBeneficiarios(ContextDTO properties, long idItem, long idOperacionMod) {
-            return base.Channel.GetMovimientosBeneficiarios(properties, idItem, idOperacionMod);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfMovimientosBeneficiariosDTO> GetMovimientosBeneficiariosAsync(ContextDTO properties, long idItem, long idOperacionMod) {
-            return base.Channel.GetMovimientosBeneficiariosAsync(properties, idItem, idOperacionMod);
-        }
-        
         public ResultObjectDTOOfOperacionDTO Cotizar(ContextDTO properties, OperacionDTO operacionDTO) {
             return base.Channel.Cotizar(properties, operacionDTO);
         }
@@ -828,60 +574,12 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.DesSuspenderOperacionAsync(properties, idOperacion);
         }
         
-        public ResultValueDTOOfInt32 GetCantDiasParaFinVigenciaPoliza(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetCantDiasParaFinVigenciaPoliza(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfInt32> GetCantDiasParaFinVigenciaPolizaAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetCantDiasParaFinVigenciaPolizaAsync(properties, idOperacion);
-        }
-        
         public ResultValueDTOOfBoolean Recuotificar(ContextDTO properties, DatosRecuotificacionDTO datosRecuotificacionDTO) {
             return base.Channel.Recuotificar(properties, datosRecuotificacionDTO);
         }
         
         public System.Threading.Tasks.Task<ResultValueDTOOfBoolean> RecuotificarAsync(ContextDTO properties, DatosRecuotificacionDTO datosRecuotificacionDTO) {
             return base.Channel.RecuotificarAsync(properties, datosRecuotificacionDTO);
-        }
-        
-        public ResultListDTOOfSaldoPorCuotaDTO CuotasPagasPorOperacion(ContextDTO properties, long idOperacion) {
-            return base.Channel.CuotasPagasPorOperacion(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfSaldoPorCuotaDTO> CuotasPagasPorOperacionAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.CuotasPagasPorOperacionAsync(properties, idOperacion);
-        }
-        
-        public ResultObjectDTOOfDatosOperacionFacturacionDTO GetDatosFacturacion(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetDatosFacturacion(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultObjectDTOOfDatosOperacionFacturacionDTO> GetDatosFacturacionAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetDatosFacturacionAsync(properties, idOperacion);
-        }
-        
-        public ResultObjectDTOOfDatosOperacionRecuotificacionDTO GetDatosRecuotificacion(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetDatosRecuotificacion(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultObjectDTOOfDatosOperacionRecuotificacionDTO> GetDatosRecuotificacionAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetDatosRecuotificacionAsync(properties, idOperacion);
-        }
-        
-        public ResultObjectDTOOfOperacionResumidaDTO GetOperaiconInfoResumida(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetOperaiconInfoResumida(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultObjectDTOOfOperacionResumidaDTO> GetOperaiconInfoResumidaAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetOperaiconInfoResumidaAsync(properties, idOperacion);
-        }
-        
-        public ResultObjectDTOOfOperacionSegmentacionDTO GetSegmentacionOperacion(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetSegmentacionOperacion(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultObjectDTOOfOperacionSegmentacionDTO> GetSegmentacionOperacionAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetSegmentacionOperacionAsync(properties, idOperacion);
         }
         
         public ResultObjectDTOOfOperacionDTO IniciarCopiaOperacion(ContextDTO properties, long idOperacion, DatosCopiaOperacionDTO datosCopiaOperacionDTO) {
@@ -892,60 +590,12 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.IniciarCopiaOperacionAsync(properties, idOperacion, datosCopiaOperacionDTO);
         }
         
-        public ResultObjectDTOOfDatosCopiaOperacionDTO GetDatosParaIniciarCopiaOperacion(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetDatosParaIniciarCopiaOperacion(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultObjectDTOOfDatosCopiaOperacionDTO> GetDatosParaIniciarCopiaOperacionAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetDatosParaIniciarCopiaOperacionAsync(properties, idOperacion);
-        }
-        
-        public ResultValueDTOOfInt32 GetNumeroCuotaPrestamo(ContextDTO properties, string tipoOrden, string tipoEndoso, long idPoliza, long idCertificado, long idOperacion) {
-            return base.Channel.GetNumeroCuotaPrestamo(properties, tipoOrden, tipoEndoso, idPoliza, idCertificado, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfInt32> GetNumeroCuotaPrestamoAsync(ContextDTO properties, string tipoOrden, string tipoEndoso, long idPoliza, long idCertificado, long idOperacion) {
-            return base.Channel.GetNumeroCuotaPrestamoAsync(properties, tipoOrden, tipoEndoso, idPoliza, idCertificado, idOperacion);
-        }
-        
-        public ResultValueDTOOfString GetItemDescripcion(ContextDTO properties, ItemGeneralDTO item, bool forzarAplicacionMascara, string CodSeccion) {
-            return base.Channel.GetItemDescripcion(properties, item, forzarAplicacionMascara, CodSeccion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfString> GetItemDescripcionAsync(ContextDTO properties, ItemGeneralDTO item, bool forzarAplicacionMascara, string CodSeccion) {
-            return base.Channel.GetItemDescripcionAsync(properties, item, forzarAplicacionMascara, CodSeccion);
-        }
-        
-        public ResultObjectDTOOfItemDescripcionMascaraDTO GetItemMascara(ContextDTO properties, ItemGeneralDTO item) {
-            return base.Channel.GetItemMascara(properties, item);
-        }
-        
-        public System.Threading.Tasks.Task<ResultObjectDTOOfItemDescripcionMascaraDTO> GetItemMascaraAsync(ContextDTO properties, ItemGeneralDTO item) {
-            return base.Channel.GetItemMascaraAsync(properties, item);
-        }
-        
-        public ResultValueDTOOfEnteDomicilioDTO GetDomicilioPoliza(ContextDTO properties, OperacionDTO operacion) {
-            return base.Channel.GetDomicilioPoliza(properties, operacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfEnteDomicilioDTO> GetDomicilioPolizaAsync(ContextDTO properties, OperacionDTO operacion) {
-            return base.Channel.GetDomicilioPolizaAsync(properties, operacion);
-        }
-        
         public ResultObjectDTOOfItemGeneralDTO GetItemById(ContextDTO properties, long IdMovItem) {
             return base.Channel.GetItemById(properties, IdMovItem);
         }
         
         public System.Threading.Tasks.Task<ResultObjectDTOOfItemGeneralDTO> GetItemByIdAsync(ContextDTO properties, long IdMovItem) {
             return base.Channel.GetItemByIdAsync(properties, IdMovItem);
-        }
-        
-        public ResultValueDTOOfInt64 AltaSeguroNuevo(ContextDTO properties, AltaSeguroNuevoDTO altaSeguroNuevoDTO) {
-            return base.Channel.AltaSeguroNuevo(properties, altaSeguroNuevoDTO);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfInt64> AltaSeguroNuevoAsync(ContextDTO properties, AltaSeguroNuevoDTO altaSeguroNuevoDTO) {
-            return base.Channel.AltaSeguroNuevoAsync(properties, altaSeguroNuevoDTO);
         }
         
         public ResultValueDTOOfBoolean PlanPagoAdelantadoEnabled(ContextDTO properties, string codSeccion, string codSubproducto) {
@@ -962,14 +612,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         public System.Threading.Tasks.Task<ResultValueDTOOfBoolean> ValidarDanioGraveRiesgosAsync(ContextDTO properties, ValidacionItemVehiculoDTO[] items) {
             return base.Channel.ValidarDanioGraveRiesgosAsync(properties, items);
-        }
-        
-        public ResultValueDTOOfByteArrayId AltaSeguimientoOperacion(ContextDTO properties, AltaSeguimientoOperacionDTO altaSeguimientoOperacionDTO) {
-            return base.Channel.AltaSeguimientoOperacion(properties, altaSeguimientoOperacionDTO);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfByteArrayId> AltaSeguimientoOperacionAsync(ContextDTO properties, AltaSeguimientoOperacionDTO altaSeguimientoOperacionDTO) {
-            return base.Channel.AltaSeguimientoOperacionAsync(properties, altaSeguimientoOperacionDTO);
         }
         
         public ResultObjectDTOOfOperacionDTO InicializarSeguroNuevo(ContextDTO properties, DatosInicioSeguroNuevoDTO datosInicioSG) {
@@ -993,26 +635,9 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.GetBeneficiariosVidaPorIdItem(request);
         }
         
-        public ResultListDTOOfItemVidaBeneficiarioDTO GetBeneficiariosVidaPorIdItem(ContextDTO properties, long id, DataSelection DataSelection) {
-            GetBeneficiariosVidaPorIdItemRequest inValue = new GetBeneficiariosVidaPorIdItemRequest();
-            inValue.properties = properties;
-            inValue.id = id;
-            inValue.DataSelection = DataSelection;
-            GetBeneficiariosVidaPorIdItemResponse retVal = ((OperacionWebServiceSoap)(this)).GetBeneficiariosVidaPorIdItem(inValue);
-            return retVal.GetBeneficiariosVidaPorIdItemResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetBeneficiariosVidaPorIdItemResponse> OperacionWebServiceSoap.GetBeneficiariosVidaPorIdItemAsync(GetBeneficiariosVidaPorIdItemRequest request) {
             return base.Channel.GetBeneficiariosVidaPorIdItemAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<GetBeneficiariosVidaPorIdItemResponse> GetBeneficiariosVidaPorIdItemAsync(ContextDTO properties, long id, DataSelection DataSelection) {
-            GetBeneficiariosVidaPorIdItemRequest inValue = new GetBeneficiariosVidaPorIdItemRequest();
-            inValue.properties = properties;
-            inValue.id = id;
-            inValue.DataSelection = DataSelection;
-            return ((OperacionWebServiceSoap)(this)).GetBeneficiariosVidaPorIdItemAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1020,26 +645,9 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.GetDetalleVidaSaldoDeudorPorIdItem(request);
         }
         
-        public ResultListDTOOfItemVidaSaldoDeudorDetalleDTO GetDetalleVidaSaldoDeudorPorIdItem(ContextDTO properties, long id, DataSelection DataSelection) {
-            GetDetalleVidaSaldoDeudorPorIdItemRequest inValue = new GetDetalleVidaSaldoDeudorPorIdItemRequest();
-            inValue.properties = properties;
-            inValue.id = id;
-            inValue.DataSelection = DataSelection;
-            GetDetalleVidaSaldoDeudorPorIdItemResponse retVal = ((OperacionWebServiceSoap)(this)).GetDetalleVidaSaldoDeudorPorIdItem(inValue);
-            return retVal.GetDetalleVidaSaldoDeudorPorIdItemResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetDetalleVidaSaldoDeudorPorIdItemResponse> OperacionWebServiceSoap.GetDetalleVidaSaldoDeudorPorIdItemAsync(GetDetalleVidaSaldoDeudorPorIdItemRequest request) {
             return base.Channel.GetDetalleVidaSaldoDeudorPorIdItemAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<GetDetalleVidaSaldoDeudorPorIdItemResponse> GetDetalleVidaSaldoDeudorPorIdItemAsync(ContextDTO properties, long id, DataSelection DataSelection) {
-            GetDetalleVidaSaldoDeudorPorIdItemRequest inValue = new GetDetalleVidaSaldoDeudorPorIdItemRequest();
-            inValue.properties = properties;
-            inValue.id = id;
-            inValue.DataSelection = DataSelection;
-            return ((OperacionWebServiceSoap)(this)).GetDetalleVidaSaldoDeudorPorIdItemAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1047,36 +655,9 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.GetDependientesPorIdItem(request);
         }
         
-        public ResultListDTOOfItemAsistenciaDependienteDTO GetDependientesPorIdItem(ContextDTO properties, long id, DataSelection DataSelection, string filtroNombreEnte) {
-            GetDependientesPorIdItemRequest inValue = new GetDependientesPorIdItemRequest();
-            inValue.properties = properties;
-            inValue.id = id;
-            inValue.DataSelection = DataSelection;
-            inValue.filtroNombreEnte = filtroNombreEnte;
-            GetDependientesPorIdItemResponse retVal = ((OperacionWebServiceSoap)(this)).GetDependientesPorIdItem(inValue);
-            return retVal.GetDependientesPorIdItemResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetDependientesPorIdItemResponse> OperacionWebServiceSoap.GetDependientesPorIdItemAsync(GetDependientesPorIdItemRequest request) {
             return base.Channel.GetDependientesPorIdItemAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<GetDependientesPorIdItemResponse> GetDependientesPorIdItemAsync(ContextDTO properties, long id, DataSelection DataSelection, string filtroNombreEnte) {
-            GetDependientesPorIdItemRequest inValue = new GetDependientesPorIdItemRequest();
-            inValue.properties = properties;
-            inValue.id = id;
-            inValue.DataSelection = DataSelection;
-            inValue.filtroNombreEnte = filtroNombreEnte;
-            return ((OperacionWebServiceSoap)(this)).GetDependientesPorIdItemAsync(inValue);
-        }
-        
-        public ResultListDTOOfCuotaPendienteDTO GetCuotasNoVencidasYSinPagos(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetCuotasNoVencidasYSinPagos(properties, idOperacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfCuotaPendienteDTO> GetCuotasNoVencidasYSinPagosAsync(ContextDTO properties, long idOperacion) {
-            return base.Channel.GetCuotasNoVencidasYSinPagosAsync(properties, idOperacion);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1084,26 +665,9 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.GetRiesgosACopiar(request);
         }
         
-        public ResultListDTOOfDatosCopiaRiesgoDTO GetRiesgosACopiar(ContextDTO properties, long idPoliza, DataSelection DataSelection) {
-            GetRiesgosACopiarRequest inValue = new GetRiesgosACopiarRequest();
-            inValue.properties = properties;
-            inValue.idPoliza = idPoliza;
-            inValue.DataSelection = DataSelection;
-            GetRiesgosACopiarResponse retVal = ((OperacionWebServiceSoap)(this)).GetRiesgosACopiar(inValue);
-            return retVal.GetRiesgosACopiarResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetRiesgosACopiarResponse> OperacionWebServiceSoap.GetRiesgosACopiarAsync(GetRiesgosACopiarRequest request) {
             return base.Channel.GetRiesgosACopiarAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<GetRiesgosACopiarResponse> GetRiesgosACopiarAsync(ContextDTO properties, long idPoliza, DataSelection DataSelection) {
-            GetRiesgosACopiarRequest inValue = new GetRiesgosACopiarRequest();
-            inValue.properties = properties;
-            inValue.idPoliza = idPoliza;
-            inValue.DataSelection = DataSelection;
-            return ((OperacionWebServiceSoap)(this)).GetRiesgosACopiarAsync(inValue);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1111,38 +675,9 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.GetRiesgosACopiarPorOrden(request);
         }
         
-        public ResultListDTOOfDatosCopiaRiesgoDTO GetRiesgosACopiarPorOrden(ContextDTO properties, long idPoliza, long idCertificado, long idOperacion, DataSelection DataSelection) {
-            GetRiesgosACopiarPorOrdenRequest inValue = new GetRiesgosACopiarPorOrdenRequest();
-            inValue.properties = properties;
-            inValue.idPoliza = idPoliza;
-            inValue.idCertificado = idCertificado;
-            inValue.idOperacion = idOperacion;
-            inValue.DataSelection = DataSelection;
-            GetRiesgosACopiarPorOrdenResponse retVal = ((OperacionWebServiceSoap)(this)).GetRiesgosACopiarPorOrden(inValue);
-            return retVal.GetRiesgosACopiarPorOrdenResult;
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetRiesgosACopiarPorOrdenResponse> OperacionWebServiceSoap.GetRiesgosACopiarPorOrdenAsync(GetRiesgosACopiarPorOrdenRequest request) {
             return base.Channel.GetRiesgosACopiarPorOrdenAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<GetRiesgosACopiarPorOrdenResponse> GetRiesgosACopiarPorOrdenAsync(ContextDTO properties, long idPoliza, long idCertificado, long idOperacion, DataSelection DataSelection) {
-            GetRiesgosACopiarPorOrdenRequest inValue = new GetRiesgosACopiarPorOrdenRequest();
-            inValue.properties = properties;
-            inValue.idPoliza = idPoliza;
-            inValue.idCertificado = idCertificado;
-            inValue.idOperacion = idOperacion;
-            inValue.DataSelection = DataSelection;
-            return ((OperacionWebServiceSoap)(this)).GetRiesgosACopiarPorOrdenAsync(inValue);
-        }
-        
-        public ResultValueDTOOfInt64 AltaResumidaCopiaOperacion(ContextDTO propeties, AltaResumidaCopiaOperacionDTO dto) {
-            return base.Channel.AltaResumidaCopiaOperacion(propeties, dto);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfInt64> AltaResumidaCopiaOperacionAsync(ContextDTO propeties, AltaResumidaCopiaOperacionDTO dto) {
-            return base.Channel.AltaResumidaCopiaOperacionAsync(propeties, dto);
         }
         
         public ResultObjectDTOOfOperacionDTO GetById(ContextDTO propeties, long id) {
@@ -1169,27 +704,9 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.EditarPlanPagoClienteAsync(properties, idOperacion, planPagoCliente, ajustesPPC);
         }
         
-        public ResultListDTOOfRastreadorSatelitalDTO AsociarRastreadores(ContextDTO properties, long idOperacion, long idMovItem, RastreadorSatelitalDTO[] rastreadorSatelitalDtoList) {
-            return base.Channel.AsociarRastreadores(properties, idOperacion, idMovItem, rastreadorSatelitalDtoList);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfRastreadorSatelitalDTO> AsociarRastreadoresAsync(ContextDTO properties, long idOperacion, long idMovItem, RastreadorSatelitalDTO[] rastreadorSatelitalDtoList) {
-            return base.Channel.AsociarRastreadoresAsync(properties, idOperacion, idMovItem, rastreadorSatelitalDtoList);
-        }
-        
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         GetImporteAjusteRastreadorResponse OperacionWebServiceSoap.GetImporteAjusteRastreador(GetImporteAjusteRastreadorRequest request) {
             return base.Channel.GetImporteAjusteRastreador(request);
-        }
-        
-        public ResultValueDTOOfDecimal GetImporteAjusteRastreador(ContextDTO properties, RastreadorSatelitalDTO[] rastreadorSatelitales, System.Nullable<long> idOperacion, System.Nullable<long> idOperacionEndosada) {
-            GetImporteAjusteRastreadorRequest inValue = new GetImporteAjusteRastreadorRequest();
-            inValue.properties = properties;
-            inValue.rastreadorSatelitales = rastreadorSatelitales;
-            inValue.idOperacion = idOperacion;
-            inValue.idOperacionEndosada = idOperacionEndosada;
-            GetImporteAjusteRastreadorResponse retVal = ((OperacionWebServiceSoap)(this)).GetImporteAjusteRastreador(inValue);
-            return retVal.GetImporteAjusteRastreadorResult;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -1204,14 +721,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             inValue.idOperacion = idOperacion;
             inValue.idOperacionEndosada = idOperacionEndosada;
             return ((OperacionWebServiceSoap)(this)).GetImporteAjusteRastreadorAsync(inValue);
-        }
-        
-        public ResultValueDTOOfInt64 ObtenerUltimoNroDeItem(ContextDTO properties, long idPoliza, long idCertificado) {
-            return base.Channel.ObtenerUltimoNroDeItem(properties, idPoliza, idCertificado);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfInt64> ObtenerUltimoNroDeItemAsync(ContextDTO properties, long idPoliza, long idCertificado) {
-            return base.Channel.ObtenerUltimoNroDeItemAsync(properties, idPoliza, idCertificado);
         }
         
         public ResultValueDTOOfBoolean RelacionarPoliza(ContextDTO properties, long idPoliza, long idPolizaARelacionar, bool checkDatosRelPolizas, bool relacionarPolizasEnExceso) {
@@ -1238,60 +747,12 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             return base.Channel.ValidarDeclaracionValoresAsync(properties, idOperacionEndosada, itemGeneralDTO);
         }
         
-        public ResultValueDTOOfDecimal CalcularPrimaDeclarada(ContextDTO properties, long idOperacionEndosada, ItemGeneralDTO itemGeneralDTO) {
-            return base.Channel.CalcularPrimaDeclarada(properties, idOperacionEndosada, itemGeneralDTO);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfDecimal> CalcularPrimaDeclaradaAsync(ContextDTO properties, long idOperacionEndosada, ItemGeneralDTO itemGeneralDTO) {
-            return base.Channel.CalcularPrimaDeclaradaAsync(properties, idOperacionEndosada, itemGeneralDTO);
-        }
-        
-        public ResultListDTOOfDiferenciaComisionDTO CompararComisiones(ContextDTO properties, long idOperacion, ComisionDTO[] comisiones) {
-            return base.Channel.CompararComisiones(properties, idOperacion, comisiones);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfDiferenciaComisionDTO> CompararComisionesAsync(ContextDTO properties, long idOperacion, ComisionDTO[] comisiones) {
-            return base.Channel.CompararComisionesAsync(properties, idOperacion, comisiones);
-        }
-        
-        public ResultListDTOOfPolizaVigenteResumidaDTO GetPolizasVigentes(ContextDTO properties, long idCliente) {
-            return base.Channel.GetPolizasVigentes(properties, idCliente);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfPolizaVigenteResumidaDTO> GetPolizasVigentesAsync(ContextDTO properties, long idCliente) {
-            return base.Channel.GetPolizasVigentesAsync(properties, idCliente);
-        }
-        
         public ResultVoidDTO ValidarItem(ContextDTO properties, string codSubProducto, ItemGeneralDTO itemGeneralDTO) {
             return base.Channel.ValidarItem(properties, codSubProducto, itemGeneralDTO);
         }
         
         public System.Threading.Tasks.Task<ResultVoidDTO> ValidarItemAsync(ContextDTO properties, string codSubProducto, ItemGeneralDTO itemGeneralDTO) {
             return base.Channel.ValidarItemAsync(properties, codSubProducto, itemGeneralDTO);
-        }
-        
-        public ResultListDTOOfOperacionParaReasegurarDTO GetOperacionesParaRefacturarPorArchivo(ContextDTO properties, FiltroRefacturacionDesdeArchivoPolizasArtDTO filtro) {
-            return base.Channel.GetOperacionesParaRefacturarPorArchivo(properties, filtro);
-        }
-        
-        public System.Threading.Tasks.Task<ResultListDTOOfOperacionParaReasegurarDTO> GetOperacionesParaRefacturarPorArchivoAsync(ContextDTO properties, FiltroRefacturacionDesdeArchivoPolizasArtDTO filtro) {
-            return base.Channel.GetOperacionesParaRefacturarPorArchivoAsync(properties, filtro);
-        }
-        
-        public ResultObjectDTOOfReportesDeudaPorCuotaClienteDTO GetDeudaPorCuotaCliente(ContextDTO properties, ParametrosFiltroReportesClienteDTO parametros) {
-            return base.Channel.GetDeudaPorCuotaCliente(properties, parametros);
-        }
-        
-        public System.Threading.Tasks.Task<ResultObjectDTOOfReportesDeudaPorCuotaClienteDTO> GetDeudaPorCuotaClienteAsync(ContextDTO properties, ParametrosFiltroReportesClienteDTO parametros) {
-            return base.Channel.GetDeudaPorCuotaClienteAsync(properties, parametros);
-        }
-        
-        public ResultObjectDTOOfReportesResumenPorCuotaClienteDTO GetResumenPorCuotaCliente(ContextDTO properties, ParametrosFiltroReportesClienteDTO parametros) {
-            return base.Channel.GetResumenPorCuotaCliente(properties, parametros);
-        }
-        
-        public System.Threading.Tasks.Task<ResultObjectDTOOfReportesResumenPorCuotaClienteDTO> GetResumenPorCuotaClienteAsync(ContextDTO properties, ParametrosFiltroReportesClienteDTO parametros) {
-            return base.Channel.GetResumenPorCuotaClienteAsync(properties, parametros);
         }
         
         public ResultObjectDTOOfReportesDeudaPorPolizaClienteDTO GetDeudaPorPolizaCliente(ContextDTO properties, ParametrosFiltroReportesClienteDTO parametros) {
@@ -1340,22 +801,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         public System.Threading.Tasks.Task<ResultObjectDTOOfReportesDeudaPorPremioContenedorDTO> GetReportesDeudaPorPremioAsync(ContextDTO properties, ParametrosFiltroDeudaPorPremioDTO parametros) {
             return base.Channel.GetReportesDeudaPorPremioAsync(properties, parametros);
-        }
-        
-        public ResultValueDTOOfString GetDescripcionFinanciadorPrestamo(ContextDTO properties, int codFinanciador) {
-            return base.Channel.GetDescripcionFinanciadorPrestamo(properties, codFinanciador);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfString> GetDescripcionFinanciadorPrestamoAsync(ContextDTO properties, int codFinanciador) {
-            return base.Channel.GetDescripcionFinanciadorPrestamoAsync(properties, codFinanciador);
-        }
-        
-        public ResultValueDTOOfString GetDescripcionTipoFinanciacionPrestamo(ContextDTO properties, int codTipoFinanciacion) {
-            return base.Channel.GetDescripcionTipoFinanciacionPrestamo(properties, codTipoFinanciacion);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfString> GetDescripcionTipoFinanciacionPrestamoAsync(ContextDTO properties, int codTipoFinanciacion) {
-            return base.Channel.GetDescripcionTipoFinanciacionPrestamoAsync(properties, codTipoFinanciacion);
         }
         
         public ResultVoidDTO CalcularCostoAsistenciaMedica(ContextDTO properties, long idOperacion) {
@@ -1428,14 +873,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         public System.Threading.Tasks.Task<ResultListDTOOfImportesOperacionReaseguroDTO> CalcularImportesOperacionReaseguroAsync(ContextDTO properties, decimal impPremioIVA, decimal impPrimaNeta, PorcentajesOperacionReaseguroDTO[] reasegurosDTO) {
             return base.Channel.CalcularImportesOperacionReaseguroAsync(properties, impPremioIVA, impPrimaNeta, reasegurosDTO);
-        }
-        
-        public ResultValueDTOOfInt32 GetCantidadCuotas(ContextDTO properties, GetCantidadDeCuotasParamsDTO getCantidadDeCuotasParamsDTO) {
-            return base.Channel.GetCantidadCuotas(properties, getCantidadDeCuotasParamsDTO);
-        }
-        
-        public System.Threading.Tasks.Task<ResultValueDTOOfInt32> GetCantidadCuotasAsync(ContextDTO properties, GetCantidadDeCuotasParamsDTO getCantidadDeCuotasParamsDTO) {
-            return base.Channel.GetCantidadCuotasAsync(properties, getCantidadDeCuotasParamsDTO);
         }
     }
 }

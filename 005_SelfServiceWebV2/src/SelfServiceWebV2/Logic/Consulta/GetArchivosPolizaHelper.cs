@@ -1,6 +1,8 @@
 using SelfServiceWebV2.Models.PolizaDetalle;
 using SelfServiceWebV2.SrvOperacionV5Garvotra;
 using SelfServiceWebV2.SrvSxAlvaviaHelpers;
+using OutputFileEfDTO = SelfServiceWebV2.SrvSxAlvaviaHelpers.OutputFileEfDTO;
+using ResultListDTOOfOutputFileEfDTO = SelfServiceWebV2.SrvSxAlvaviaHelpers.ResultListDTOOfOutputFileEfDTO;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;

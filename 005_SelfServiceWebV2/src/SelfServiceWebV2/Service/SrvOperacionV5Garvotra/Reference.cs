@@ -6,61 +6,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
-    public class AssignParamFilter : Filter {
-        
-        private string paramNameToAssignField;
-        
-        private ValueToFilter valueOperandField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string ParamNameToAssign {
-            get {
-                return this.paramNameToAssignField;
-            }
-            set {
-                this.paramNameToAssignField = value;
-                this.RaisePropertyChanged("ParamNameToAssign");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public ValueToFilter ValueOperand {
-            get {
-                return this.valueOperandField;
-            }
-            set {
-                this.valueOperandField = value;
-                this.RaisePropertyChanged("ValueOperand");
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
-    public class GroupFilter : Filter {
-        
-        private Filter[] innerFiltersField;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
-        public Filter[] InnerFilters {
-            get {
-                return this.innerFiltersField;
-            }
-            set {
-                this.innerFiltersField = value;
-                this.RaisePropertyChanged("InnerFilters");
-            }
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     public class Order : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string fieldField;

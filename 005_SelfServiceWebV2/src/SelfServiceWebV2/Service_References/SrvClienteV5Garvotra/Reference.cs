@@ -4,32 +4,9 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/services", ConfigurationName="SrvClienteV5Garvotra.ClienteWebServiceSoap")]
     public interface ClienteWebServiceSoap {
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetClientesRepetidos", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultListDTOOfClienteDTO GetClientesRepetidos(ContextDTO properties, ClienteDTO clienteDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetClientesRepetidos", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfClienteDTO> GetClientesRepetidosAsync(ContextDTO properties, ClienteDTO clienteDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetClientesRepetidosPorTipoDocumentoNroFiscal" +
-            "", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultListDTOOfClienteDTO GetClientesRepetidosPorTipoDocumentoNroFiscal(ContextDTO properties, string codTipoDocumento, string nroFiscal);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetClientesRepetidosPorTipoDocumentoNroFiscal" +
-            "", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfClienteDTO> GetClientesRepetidosPorTipoDocumentoNroFiscalAsync(ContextDTO properties, string codTipoDocumento, string nroFiscal);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/InsertFromProspecto", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultObjectDTOOfClienteDTO InsertFromProspecto(ContextDTO properties, ClienteDTO clienteDTO);
@@ -37,109 +14,17 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/InsertFromProspecto", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultObjectDTOOfClienteDTO> InsertFromProspectoAsync(ContextDTO properties, ClienteDTO clienteDTO);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetEntesRepetidos", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultListDTOOfEnteRepetidoDTO GetEntesRepetidos(ContextDTO properties, FiltroBuscadorEntesRepetidosDTO buscadorDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetEntesRepetidos", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfEnteRepetidoDTO> GetEntesRepetidosAsync(ContextDTO properties, FiltroBuscadorEntesRepetidosDTO buscadorDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AgregarFormaDebito", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultValueDTOOfBoolean AgregarFormaDebito(ContextDTO properties, long idCliente, string codFormaDebito, string nroCuentaDebito);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AgregarFormaDebito", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfBoolean> AgregarFormaDebitoAsync(ContextDTO properties, long idCliente, string codFormaDebito, string nroCuentaDebito);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaCliente", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultValueDTOOfBoolean AltaCliente(ContextDTO properties, AltaClienteDTO altaClienteDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaCliente", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfBoolean> AltaClienteAsync(ContextDTO properties, AltaClienteDTO altaClienteDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaSeguimientoCliente", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultValueDTOOfByteArrayId AltaSeguimientoCliente(ContextDTO properties, AltaSeguimientoClienteDTO altaSeguimientoClienteDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaSeguimientoCliente", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfByteArrayId> AltaSeguimientoClienteAsync(ContextDTO properties, AltaSeguimientoClienteDTO altaSeguimientoClienteDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ObtenerClienteResumidoParaFichaDeCobranza", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultObjectDTOOfClienteResumidoDTO ObtenerClienteResumidoParaFichaDeCobranza(ContextDTO properties, long IdCliente);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ObtenerClienteResumidoParaFichaDeCobranza", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfClienteResumidoDTO> ObtenerClienteResumidoParaFichaDeCobranzaAsync(ContextDTO properties, long IdCliente);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GuardarArchivoCE", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultValueDTOOfOutputFileEfDTO GuardarArchivoCE(ContextDTO properties, InputFileEntidadDTO inputFileEntidadDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GuardarArchivoCE", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfOutputFileEfDTO> GuardarArchivoCEAsync(ContextDTO properties, InputFileEntidadDTO inputFileEntidadDTO);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRepresentanteLegalPorCliente", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultObjectDTOOfEnteDTO GetRepresentanteLegalPorCliente(ContextDTO properties, long idCliente, string TipoRelacion);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRepresentanteLegalPorCliente", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultObjectDTOOfEnteDTO> GetRepresentanteLegalPorClienteAsync(ContextDTO properties, long idCliente, string TipoRelacion);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetEntesRepetidosPorFiltro", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        GetEntesRepetidosPorFiltroResponse GetEntesRepetidosPorFiltro(SelfServiceWebV2.SrvClienteV5Garvotra.GetEntesRepetidosPorFiltroRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetEntesRepetidosPorFiltro", ReplyAction="*")]
-        System.Threading.Tasks.Task<GetEntesRepetidosPorFiltroResponse> GetEntesRepetidosPorFiltroAsync(SelfServiceWebV2.SrvClienteV5Garvotra.GetEntesRepetidosPorFiltroRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Inicializador", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultObjectDTOOfClienteDTO Inicializador(ContextDTO properties, InicializadorRolEntesParamDTO ParametrosInicializacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Inicializador", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfClienteDTO> InicializadorAsync(ContextDTO properties, InicializadorRolEntesParamDTO ParametrosInicializacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetClientesPorCodigo", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultListDTOOfClienteDTO GetClientesPorCodigo(ContextDTO properties, string codigo);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetClientesPorCodigo", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfClienteDTO> GetClientesPorCodigoAsync(ContextDTO properties, string codigo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetClienteAutorizado", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultValueDTOOfNullableOfBoolean GetClienteAutorizado(ContextDTO properties, long idCliente);
@@ -147,19 +32,8 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetClienteAutorizado", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultValueDTOOfNullableOfBoolean> GetClienteAutorizadoAsync(ContextDTO properties, long idCliente);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AutorizarDesautorizarCliente", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultValueDTOOfBoolean AutorizarDesautorizarCliente(ContextDTO properties, long idCliente);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AutorizarDesautorizarCliente", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfBoolean> AutorizarDesautorizarClienteAsync(ContextDTO properties, long idCliente);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDatosBasicosCliente", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultListDTOOfDatosBasicosClienteDTO GetDatosBasicosCliente(ContextDTO properties, string codTipoDocumento, string nroFiscal, string buscarComo, long idCliente);
@@ -169,7 +43,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetMailEnvioBoletin", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultValueDTOOfMailDTO GetMailEnvioBoletin(ContextDTO properties, long idCliente, long idEnteRelacionado, string codPlantillaBoletin);
@@ -179,7 +52,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetById", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultObjectDTOOfClienteDTO GetById(ContextDTO properties, long id);
@@ -187,39 +59,8 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetById", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultObjectDTOOfClienteDTO> GetByIdAsync(ContextDTO properties, long id);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetAll", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        ResultListDTOOfClienteDTO GetAll(ContextDTO properties);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetAll", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfClienteDTO> GetAllAsync(ContextDTO properties);
-
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetFilteredList", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        GetFilteredListResponse GetFilteredList(SelfServiceWebV2.SrvClienteV5Garvotra.GetFilteredListRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetFilteredList", ReplyAction="*")]
-        System.Threading.Tasks.Task<GetFilteredListResponse> GetFilteredListAsync(SelfServiceWebV2.SrvClienteV5Garvotra.GetFilteredListRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetFilteredList2", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        GetFilteredList2Response GetFilteredList2(SelfServiceWebV2.SrvClienteV5Garvotra.GetFilteredList2Request request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetFilteredList2", ReplyAction="*")]
-        System.Threading.Tasks.Task<GetFilteredList2Response> GetFilteredList2Async(SelfServiceWebV2.SrvClienteV5Garvotra.GetFilteredList2Request request);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Insert", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultObjectDTOOfClienteDTO Insert(ContextDTO properties, ClienteDTO dto);
@@ -229,7 +70,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/InsertNoDTO", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultVoidDTO InsertNoDTO(ContextDTO properties, ClienteDTO dto);
@@ -239,7 +79,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/InsertPk", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultValueDTOOfInt64 InsertPk(ContextDTO properties, ClienteDTO dto);
@@ -249,7 +88,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Update", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultObjectDTOOfClienteDTO Update(ContextDTO properties, ClienteDTO dto);
@@ -259,7 +97,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/UpdateNoDTO", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultVoidDTO UpdateNoDTO(ContextDTO properties, ClienteDTO dto);
@@ -269,7 +106,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Delete", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultObjectDTOOfClienteDTO Delete(ContextDTO properties, ClienteDTO dto);
@@ -279,7 +115,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/DeleteNoDTO", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultVoidDTO DeleteNoDTO(ContextDTO properties, ClienteDTO dto);
@@ -289,7 +124,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Inactivate", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultObjectDTOOfClienteDTO Inactivate(ContextDTO properties, ClienteDTO dto);
@@ -299,7 +133,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/InactivateNoDTO", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultVoidDTO InactivateNoDTO(ContextDTO properties, ClienteDTO dto);
@@ -309,7 +142,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Reactivate", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultObjectDTOOfClienteDTO Reactivate(ContextDTO properties, ClienteDTO dto);
@@ -319,7 +151,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ReactivateNoDTO", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
         ResultVoidDTO ReactivateNoDTO(ContextDTO properties, ClienteDTO dto);

@@ -300,28 +300,7 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     public partial class UDFProperty : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private ValueWrapperBase itemField;
-        
         private string nameField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("boolW", typeof(GenericWrapperOfBoolean), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("customW", typeof(CustomWrapper), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("dateW", typeof(GenericWrapperOfDateTime), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("decimalW", typeof(GenericWrapperOfDecimal), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("doubleW", typeof(GenericWrapperOfDouble), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("guidStampW", typeof(GenericWrapperOfArrayOfByte), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("int64W", typeof(GenericWrapperOfInt64), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("intW", typeof(GenericWrapperOfInt32), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("stringW", typeof(GenericWrapperOfString), Order=0)]
-        public ValueWrapperBase Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-                this.RaisePropertyChanged("Item");
-            }
-        }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Name {

@@ -21,15 +21,9 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         private VehiculoMarcaDTO marcaField;
         
-        private VehiculoTipoDTO tipoField;
-        
         private GenericDTOOfString origenField;
         
         private int cilindradaField;
-        
-        private VehiculoGrupoDTO grupoField;
-        
-        private VehiculoGrupoModeloDTO grupoModeloField;
         
         private int pesoField;
         
@@ -107,17 +101,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
-        public VehiculoTipoDTO Tipo {
-            get {
-                return this.tipoField;
-            }
-            set {
-                this.tipoField = value;
-                this.RaisePropertyChanged("Tipo");
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=7)]
         public GenericDTOOfString Origen {
             get {
@@ -137,28 +120,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             set {
                 this.cilindradaField = value;
                 this.RaisePropertyChanged("Cilindrada");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
-        public VehiculoGrupoDTO Grupo {
-            get {
-                return this.grupoField;
-            }
-            set {
-                this.grupoField = value;
-                this.RaisePropertyChanged("Grupo");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
-        public VehiculoGrupoModeloDTO GrupoModelo {
-            get {
-                return this.grupoModeloField;
-            }
-            set {
-                this.grupoModeloField = value;
-                this.RaisePropertyChanged("GrupoModelo");
             }
         }
         

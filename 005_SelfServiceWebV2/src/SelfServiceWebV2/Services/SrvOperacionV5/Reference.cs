@@ -266,86 +266,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetHistorialCambiosItem", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultListDTOOfHistorialCambiosItemDTO> GetHistorialCambiosItemAsync(ContextDTO properties, long idItem);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetItemsPorPolizaYCertificado", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfItemsPorPolizaYCertificadoDTO GetItemsPorPolizaYCertificado(ContextDTO contextDTO, long idPoliza, long idCertificado);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetItemsPorPolizaYCertificado", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfItemsPorPolizaYCertificadoDTO> GetItemsPorPolizaYCertificadoAsync(ContextDTO contextDTO, long idPoliza, long idCertificado);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRiesgosAsegurados", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfItemGeneralDTO GetRiesgosAsegurados(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRiesgosAsegurados", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfItemGeneralDTO> GetRiesgosAseguradosAsync(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRiesgosAseguradosMovimiento", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfItemGeneralDTO GetRiesgosAseguradosMovimiento(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRiesgosAseguradosMovimiento", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfItemGeneralDTO> GetRiesgosAseguradosMovimientoAsync(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRiesgosAseguradosPaginado", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfItemGeneralDTO GetRiesgosAseguradosPaginado(ContextDTO properties, DatosBienesUEDTO datosBienesUE);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRiesgosAseguradosPaginado", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfItemGeneralDTO> GetRiesgosAseguradosPaginadoAsync(ContextDTO properties, DatosBienesUEDTO datosBienesUE);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetOperacionesPorPatente", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfOperacionDTO GetOperacionesPorPatente(ContextDTO properties, string patente);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetOperacionesPorPatente", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfOperacionDTO> GetOperacionesPorPatenteAsync(ContextDTO properties, string patente);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ImportarItemsOperacion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfItemGeneralDTO ImportarItemsOperacion(ContextDTO properties, ImportarItemsOperacionDTO importarItemsOperacionDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ImportarItemsOperacion", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfItemGeneralDTO> ImportarItemsOperacionAsync(ContextDTO properties, ImportarItemsOperacionDTO importarItemsOperacionDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDeltaItem", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfRecuperadorDeltaDTO GetDeltaItem(ContextDTO properties, long idItem, long idOperacionAct, long idOperacionMod);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDeltaItem", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfRecuperadorDeltaDTO> GetDeltaItemAsync(ContextDTO properties, long idItem, long idOperacionAct, long idOperacionMod);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetMovimientosBeneficiarios", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfMovimientosBeneficiariosDTO GetMovimientosBeneficiarios(ContextDTO properties, long idItem, long idOperacionMod);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetMovimientosBeneficiarios", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfMovimientosBeneficiariosDTO> GetMovimientosBeneficiariosAsync(ContextDTO properties, long idItem, long idOperacionMod);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Cotizar", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
@@ -396,16 +316,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/DesSuspenderOperacion", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultValueDTOOfBoolean> DesSuspenderOperacionAsync(ContextDTO properties, long idOperacion);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetCantDiasParaFinVigenciaPoliza", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfInt32 GetCantDiasParaFinVigenciaPoliza(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetCantDiasParaFinVigenciaPoliza", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfInt32> GetCantDiasParaFinVigenciaPolizaAsync(ContextDTO properties, long idOperacion);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Recuotificar", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
@@ -415,56 +325,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/Recuotificar", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultValueDTOOfBoolean> RecuotificarAsync(ContextDTO properties, DatosRecuotificacionDTO datosRecuotificacionDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/CuotasPagasPorOperacion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfSaldoPorCuotaDTO CuotasPagasPorOperacion(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/CuotasPagasPorOperacion", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfSaldoPorCuotaDTO> CuotasPagasPorOperacionAsync(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDatosFacturacion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultObjectDTOOfDatosOperacionFacturacionDTO GetDatosFacturacion(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDatosFacturacion", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfDatosOperacionFacturacionDTO> GetDatosFacturacionAsync(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDatosRecuotificacion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultObjectDTOOfDatosOperacionRecuotificacionDTO GetDatosRecuotificacion(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDatosRecuotificacion", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfDatosOperacionRecuotificacionDTO> GetDatosRecuotificacionAsync(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetOperaiconInfoResumida", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultObjectDTOOfOperacionResumidaDTO GetOperaiconInfoResumida(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetOperaiconInfoResumida", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfOperacionResumidaDTO> GetOperaiconInfoResumidaAsync(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetSegmentacionOperacion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultObjectDTOOfOperacionSegmentacionDTO GetSegmentacionOperacion(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetSegmentacionOperacion", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfOperacionSegmentacionDTO> GetSegmentacionOperacionAsync(ContextDTO properties, long idOperacion);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/IniciarCopiaOperacion", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -476,56 +336,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/IniciarCopiaOperacion", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultObjectDTOOfOperacionDTO> IniciarCopiaOperacionAsync(ContextDTO properties, long idOperacion, DatosCopiaOperacionDTO datosCopiaOperacionDTO);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDatosParaIniciarCopiaOperacion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultObjectDTOOfDatosCopiaOperacionDTO GetDatosParaIniciarCopiaOperacion(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDatosParaIniciarCopiaOperacion", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfDatosCopiaOperacionDTO> GetDatosParaIniciarCopiaOperacionAsync(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetNumeroCuotaPrestamo", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfInt32 GetNumeroCuotaPrestamo(ContextDTO properties, string tipoOrden, string tipoEndoso, long idPoliza, long idCertificado, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetNumeroCuotaPrestamo", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfInt32> GetNumeroCuotaPrestamoAsync(ContextDTO properties, string tipoOrden, string tipoEndoso, long idPoliza, long idCertificado, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetItemDescripcion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfString GetItemDescripcion(ContextDTO properties, ItemGeneralDTO item, bool forzarAplicacionMascara, string CodSeccion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetItemDescripcion", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfString> GetItemDescripcionAsync(ContextDTO properties, ItemGeneralDTO item, bool forzarAplicacionMascara, string CodSeccion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetItemMascara", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultObjectDTOOfItemDescripcionMascaraDTO GetItemMascara(ContextDTO properties, ItemGeneralDTO item);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetItemMascara", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfItemDescripcionMascaraDTO> GetItemMascaraAsync(ContextDTO properties, ItemGeneralDTO item);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDomicilioPoliza", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfEnteDomicilioDTO GetDomicilioPoliza(ContextDTO properties, OperacionDTO operacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDomicilioPoliza", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfEnteDomicilioDTO> GetDomicilioPolizaAsync(ContextDTO properties, OperacionDTO operacion);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetItemById", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
@@ -535,16 +345,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetItemById", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultObjectDTOOfItemGeneralDTO> GetItemByIdAsync(ContextDTO properties, long IdMovItem);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaSeguroNuevo", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfInt64 AltaSeguroNuevo(ContextDTO properties, AltaSeguroNuevoDTO altaSeguroNuevoDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaSeguroNuevo", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfInt64> AltaSeguroNuevoAsync(ContextDTO properties, AltaSeguroNuevoDTO altaSeguroNuevoDTO);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/PlanPagoAdelantadoEnabled", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -565,16 +365,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ValidarDanioGraveRiesgos", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultValueDTOOfBoolean> ValidarDanioGraveRiesgosAsync(ContextDTO properties, ValidacionItemVehiculoDTO[] items);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaSeguimientoOperacion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfByteArrayId AltaSeguimientoOperacion(ContextDTO properties, AltaSeguimientoOperacionDTO altaSeguimientoOperacionDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaSeguimientoOperacion", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfByteArrayId> AltaSeguimientoOperacionAsync(ContextDTO properties, AltaSeguimientoOperacionDTO altaSeguimientoOperacionDTO);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/InicializarSeguroNuevo", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -626,16 +416,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDependientesPorIdItem", ReplyAction="*")]
         System.Threading.Tasks.Task<GetDependientesPorIdItemResponse> GetDependientesPorIdItemAsync(GetDependientesPorIdItemRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetCuotasNoVencidasYSinPagos", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfCuotaPendienteDTO GetCuotasNoVencidasYSinPagos(ContextDTO properties, long idOperacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetCuotasNoVencidasYSinPagos", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfCuotaPendienteDTO> GetCuotasNoVencidasYSinPagosAsync(ContextDTO properties, long idOperacion);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRiesgosACopiar", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
@@ -655,16 +435,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetRiesgosACopiarPorOrden", ReplyAction="*")]
         System.Threading.Tasks.Task<GetRiesgosACopiarPorOrdenResponse> GetRiesgosACopiarPorOrdenAsync(GetRiesgosACopiarPorOrdenRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaResumidaCopiaOperacion", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfInt64 AltaResumidaCopiaOperacion(ContextDTO propeties, AltaResumidaCopiaOperacionDTO dto);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AltaResumidaCopiaOperacion", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfInt64> AltaResumidaCopiaOperacionAsync(ContextDTO propeties, AltaResumidaCopiaOperacionDTO dto);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetById", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -696,16 +466,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/EditarPlanPagoCliente", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultObjectDTOOfOperacionDTO> EditarPlanPagoClienteAsync(ContextDTO properties, long idOperacion, PlanPagoClienteDTO planPagoCliente, AjustePlanPagoClienteDTO[] ajustesPPC);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AsociarRastreadores", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfRastreadorSatelitalDTO AsociarRastreadores(ContextDTO properties, long idOperacion, long idMovItem, RastreadorSatelitalDTO[] rastreadorSatelitalDtoList);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/AsociarRastreadores", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfRastreadorSatelitalDTO> AsociarRastreadoresAsync(ContextDTO properties, long idOperacion, long idMovItem, RastreadorSatelitalDTO[] rastreadorSatelitalDtoList);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetImporteAjusteRastreador", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
@@ -715,16 +475,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetImporteAjusteRastreador", ReplyAction="*")]
         System.Threading.Tasks.Task<GetImporteAjusteRastreadorResponse> GetImporteAjusteRastreadorAsync(GetImporteAjusteRastreadorRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ObtenerUltimoNroDeItem", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfInt64 ObtenerUltimoNroDeItem(ContextDTO properties, long idPoliza, long idCertificado);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ObtenerUltimoNroDeItem", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfInt64> ObtenerUltimoNroDeItemAsync(ContextDTO properties, long idPoliza, long idCertificado);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/RelacionarPoliza", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -756,36 +506,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ValidarDeclaracionValores", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultVoidDTO> ValidarDeclaracionValoresAsync(ContextDTO properties, long idOperacionEndosada, ItemGeneralDTO itemGeneralDTO);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/CalcularPrimaDeclarada", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfDecimal CalcularPrimaDeclarada(ContextDTO properties, long idOperacionEndosada, ItemGeneralDTO itemGeneralDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/CalcularPrimaDeclarada", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfDecimal> CalcularPrimaDeclaradaAsync(ContextDTO properties, long idOperacionEndosada, ItemGeneralDTO itemGeneralDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/CompararComisiones", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfDiferenciaComisionDTO CompararComisiones(ContextDTO properties, long idOperacion, ComisionDTO[] comisiones);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/CompararComisiones", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfDiferenciaComisionDTO> CompararComisionesAsync(ContextDTO properties, long idOperacion, ComisionDTO[] comisiones);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetPolizasVigentes", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfPolizaVigenteResumidaDTO GetPolizasVigentes(ContextDTO properties, long idCliente);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetPolizasVigentes", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfPolizaVigenteResumidaDTO> GetPolizasVigentesAsync(ContextDTO properties, long idCliente);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ValidarItem", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
@@ -795,36 +515,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/ValidarItem", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultVoidDTO> ValidarItemAsync(ContextDTO properties, string codSubProducto, ItemGeneralDTO itemGeneralDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetOperacionesParaRefacturarPorArchivo", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultListDTOOfOperacionParaReasegurarDTO GetOperacionesParaRefacturarPorArchivo(ContextDTO properties, FiltroRefacturacionDesdeArchivoPolizasArtDTO filtro);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetOperacionesParaRefacturarPorArchivo", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultListDTOOfOperacionParaReasegurarDTO> GetOperacionesParaRefacturarPorArchivoAsync(ContextDTO properties, FiltroRefacturacionDesdeArchivoPolizasArtDTO filtro);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDeudaPorCuotaCliente", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultObjectDTOOfReportesDeudaPorCuotaClienteDTO GetDeudaPorCuotaCliente(ContextDTO properties, ParametrosFiltroReportesClienteDTO parametros);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDeudaPorCuotaCliente", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfReportesDeudaPorCuotaClienteDTO> GetDeudaPorCuotaClienteAsync(ContextDTO properties, ParametrosFiltroReportesClienteDTO parametros);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetResumenPorCuotaCliente", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultObjectDTOOfReportesResumenPorCuotaClienteDTO GetResumenPorCuotaCliente(ContextDTO properties, ParametrosFiltroReportesClienteDTO parametros);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetResumenPorCuotaCliente", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultObjectDTOOfReportesResumenPorCuotaClienteDTO> GetResumenPorCuotaClienteAsync(ContextDTO properties, ParametrosFiltroReportesClienteDTO parametros);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDeudaPorPolizaCliente", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -885,26 +575,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetReportesDeudaPorPremio", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultObjectDTOOfReportesDeudaPorPremioContenedorDTO> GetReportesDeudaPorPremioAsync(ContextDTO properties, ParametrosFiltroDeudaPorPremioDTO parametros);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDescripcionFinanciadorPrestamo", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfString GetDescripcionFinanciadorPrestamo(ContextDTO properties, int codFinanciador);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDescripcionFinanciadorPrestamo", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfString> GetDescripcionFinanciadorPrestamoAsync(ContextDTO properties, int codFinanciador);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDescripcionTipoFinanciacionPrestamo", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfString GetDescripcionTipoFinanciacionPrestamo(ContextDTO properties, int codTipoFinanciacion);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetDescripcionTipoFinanciacionPrestamo", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfString> GetDescripcionTipoFinanciacionPrestamoAsync(ContextDTO properties, int codTipoFinanciacion);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/CalcularCostoAsistenciaMedica", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -995,15 +665,5 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/CalcularImportesOperacionReaseguro", ReplyAction="*")]
         System.Threading.Tasks.Task<ResultListDTOOfImportesOperacionReaseguroDTO> CalcularImportesOperacionReaseguroAsync(ContextDTO properties, decimal impPremioIVA, decimal impPrimaNeta, PorcentajesOperacionReaseguroDTO[] reasegurosDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetCantidadCuotas", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(EntidadIdDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(AltaSeguimientoDTO))]
-        ResultValueDTOOfInt32 GetCantidadCuotas(ContextDTO properties, GetCantidadDeCuotasParamsDTO getCantidadDeCuotasParamsDTO);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/GetCantidadCuotas", ReplyAction="*")]
-        System.Threading.Tasks.Task<ResultValueDTOOfInt32> GetCantidadCuotasAsync(ContextDTO properties, GetCantidadDeCuotasParamsDTO getCantidadDeCuotasParamsDTO);
     }
 }

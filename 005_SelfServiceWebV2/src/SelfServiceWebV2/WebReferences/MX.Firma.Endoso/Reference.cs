@@ -7,7 +7,6 @@ namespace SelfServiceWebV2.SrvSxAlvaviaHelpers {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ConversationContextDTO))]
     public class ContextDTO : object, System.ComponentModel.INotifyPropertyChanged {
         
         private CredentialsDTO credentialsField;
@@ -82,8 +81,6 @@ namespace SelfServiceWebV2.SrvSxAlvaviaHelpers {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(TokenCredentialsDTO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(UserPassCredentialsDTO))]
     public class CredentialsDTO : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string methodField;
@@ -178,7 +175,6 @@ namespace SelfServiceWebV2.SrvSxAlvaviaHelpers {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(BaseFileEfDTO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OutputFileEfDTO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InputFileEfDTO))]
     public class EntidadIdDTO : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string nombreEntidadField;
@@ -253,7 +249,6 @@ namespace SelfServiceWebV2.SrvSxAlvaviaHelpers {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(InputFileEfDTO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OutputFileEfDTO))]
     public class BaseFileEfDTO : EntidadIdDTO {
         
@@ -490,26 +485,6 @@ namespace SelfServiceWebV2.SrvSxAlvaviaHelpers {
         private string nameField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("customW", typeof(CustomWrapper), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("int64W", typeof(GenericWrapperOfInt64), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("stringW", typeof(GenericWrapperOfString), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("intW", typeof(GenericWrapperOfInt32), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("decimalW", typeof(GenericWrapperOfDecimal), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("dateW", typeof(GenericWrapperOfDateTime), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("doubleW", typeof(GenericWrapperOfDouble), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("guidStampW", typeof(GenericWrapperOfArrayOfByte), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("boolW", typeof(GenericWrapperOfBoolean), Order=0)]
-        public ValueWrapperBase Item {
-            get {
-                return this.itemField;
-            }
-            set {
-                this.itemField = value;
-                this.RaisePropertyChanged("Item");
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Name {
             get {
@@ -535,16 +510,6 @@ namespace SelfServiceWebV2.SrvSxAlvaviaHelpers {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GenericWrapperOfBoolean))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GenericWrapperOfDateTime))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GenericWrapperOfDecimal))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GenericWrapperOfDouble))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GenericWrapperOfInt32))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GenericWrapperOfInt64))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GenericWrapperOfString))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GenericWrapperOfArrayOfByte))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomWrapper))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(GenericWrapperOfPropertyName))]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     public abstract class ValueWrapperBase : object, System.ComponentModel.INotifyPropertyChanged {

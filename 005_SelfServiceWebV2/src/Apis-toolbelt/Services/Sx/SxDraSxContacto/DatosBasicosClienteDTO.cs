@@ -102,8 +102,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         private string telefono3Field;
         
-        private EnteDomicilioConsultaDTO[] domiciliosField;
-        
         private string eMailField;
         
         private byte[] guidStampField;
@@ -622,17 +620,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
             set {
                 this.telefono3Field = value;
                 this.RaisePropertyChanged("Telefono3");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(Order=47)]
-        public EnteDomicilioConsultaDTO[] Domicilios {
-            get {
-                return this.domiciliosField;
-            }
-            set {
-                this.domiciliosField = value;
-                this.RaisePropertyChanged("Domicilios");
             }
         }
         

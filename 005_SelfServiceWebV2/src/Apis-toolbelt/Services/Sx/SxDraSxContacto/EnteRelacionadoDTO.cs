@@ -10,8 +10,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         private EnteRelacionadoIdDTO idField;
         
-        private AuditInfoStructDTO auditInfoField;
-        
         private byte[] guidStampField;
         
         private long idEnteField;
@@ -38,17 +36,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
             set {
                 this.idField = value;
                 this.RaisePropertyChanged("Id");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public AuditInfoStructDTO AuditInfo {
-            get {
-                return this.auditInfoField;
-            }
-            set {
-                this.auditInfoField = value;
-                this.RaisePropertyChanged("AuditInfo");
             }
         }
         

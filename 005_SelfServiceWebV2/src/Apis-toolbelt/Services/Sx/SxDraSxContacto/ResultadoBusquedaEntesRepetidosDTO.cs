@@ -8,22 +8,9 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     public class ResultadoBusquedaEntesRepetidosDTO : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private EnteRepetidoDTO[] entesRepetidosField;
-        
         private int tipoBusquedaField;
         
         private int totalListCountField;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
-        public EnteRepetidoDTO[] EntesRepetidos {
-            get {
-                return this.entesRepetidosField;
-            }
-            set {
-                this.entesRepetidosField = value;
-                this.RaisePropertyChanged("EntesRepetidos");
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
         public int TipoBusqueda {

@@ -5,14 +5,6 @@ namespace SelfServiceWebV2.SrvSxSimpleDDQueryGarvotra {
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://tempuri.org/services", ConfigurationName="SrvSxSimpleDDQueryGarvotra.SxSimpleDDQueryWebServiceSoap")]
     public interface SxSimpleDDQueryWebServiceSoap {
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/InvokeDD", ReplyAction="*")]
-        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]
-        InvokeDDResponse InvokeDD(InvokeDDRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/InvokeDD", ReplyAction="*")]
-        System.Threading.Tasks.Task<InvokeDDResponse> InvokeDDAsync(InvokeDDRequest request);
-        
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/services/InvokeQuery", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ResultDTO))]

@@ -8,7 +8,7 @@ using SelfServiceWebV2.Models;
 using SelfServiceWebV2.Helper.Formulario;
 using LORLAVIK.Contracts.Circuito;
 using LORLAVIK.Contracts.Base;
-using SxServiceClientFactory.ClientFactory;
+using ClientFactory = SxServiceClientFactory.ClientFactory;
 using System.Web.Security;
 using System.Runtime.CompilerServices;
 using System.Runtime.Caching;
@@ -151,6 +151,7 @@ namespace SelfServiceWebV2.Areas.Servicios.Controllers
                 resultLogin.Aclaracion = "";
                 resultLogin.Categoria = "LoginOK";
                 resultLogin.MsgResult = consulta.Result.MsgResult;
+                resultLogin.CodNegocio = contexto.CodNegocio;
 
 
                 var validacion = new ValidationUserData();

@@ -6,7 +6,7 @@ using SelfServiceWebV2.Helper;
 using SelfServiceWebV2.Helper.Formulario;
 using SelfServiceWebV2.Helper.Validacion;
 using SelfServiceWebV2.Models;
-using SxServiceClientFactory.ClientFactory;
+using ClientFactory = SxServiceClientFactory.ClientFactory;
 using System;
 using System.Collections.Generic;
 using System.Linq;

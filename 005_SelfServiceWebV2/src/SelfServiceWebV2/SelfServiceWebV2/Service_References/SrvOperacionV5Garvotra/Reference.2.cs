@@ -358,8 +358,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         private int tipoBienSeccionField;
         
-        private DataSelection dataSelectionField;
-        
         private bool coaseguroField;
         
         /// <remarks/>
@@ -419,18 +417,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             set {
                 this.tipoBienSeccionField = value;
                 this.RaisePropertyChanged("TipoBienSeccion");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public DataSelection DataSelection {
-            get {
-                return this.dataSelectionField;
-            }
-            set {
-                this.dataSelectionField = value;
-                this.RaisePropertyChanged("DataSelection");
             }
         }
         

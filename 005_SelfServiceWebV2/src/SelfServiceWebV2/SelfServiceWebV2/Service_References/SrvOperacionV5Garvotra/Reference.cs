@@ -7,61 +7,13 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     public partial class AltaSeguroNuevoDTO : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private EsquemaComisionarioDTO esquemaComisionarioField;
-        
-        private VigenciaDTO vigenciaField;
-        
-        private ProductoDTO productoField;
-        
         private long idClienteField;
         
         private long idDomicilioPolizaField;
         
-        private ConductoPagoDTO conductoPagoField;
-        
-        private ValorConceptoDTO[] desarrolloPremioField;
-        
-        private SegmentacionDTO segmentacionField;
-        
         private ItemGeneralSGDTO[] itemsField;
         
         private FacturacionDTO facturacionField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public EsquemaComisionarioDTO EsquemaComisionario {
-            get {
-                return this.esquemaComisionarioField;
-            }
-            set {
-                this.esquemaComisionarioField = value;
-                this.RaisePropertyChanged("EsquemaComisionario");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public VigenciaDTO Vigencia {
-            get {
-                return this.vigenciaField;
-            }
-            set {
-                this.vigenciaField = value;
-                this.RaisePropertyChanged("Vigencia");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
-        public ProductoDTO Producto {
-            get {
-                return this.productoField;
-            }
-            set {
-                this.productoField = value;
-                this.RaisePropertyChanged("Producto");
-            }
-        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=3)]
@@ -84,42 +36,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             set {
                 this.idDomicilioPolizaField = value;
                 this.RaisePropertyChanged("IdDomicilioPoliza");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public ConductoPagoDTO ConductoPago {
-            get {
-                return this.conductoPagoField;
-            }
-            set {
-                this.conductoPagoField = value;
-                this.RaisePropertyChanged("ConductoPago");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=6)]
-        public ValorConceptoDTO[] DesarrolloPremio {
-            get {
-                return this.desarrolloPremioField;
-            }
-            set {
-                this.desarrolloPremioField = value;
-                this.RaisePropertyChanged("DesarrolloPremio");
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
-        public SegmentacionDTO Segmentacion {
-            get {
-                return this.segmentacionField;
-            }
-            set {
-                this.segmentacionField = value;
-                this.RaisePropertyChanged("Segmentacion");
             }
         }
         

@@ -2,27 +2,19 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
     using System;
     
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultObjectDTOOfResultadoBusquedaEntesRepetidosDTO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultValueDTOOfBoolean))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultListDTOOfEnteRepetidoDTO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultObjectDTOOfClienteResumidoDTO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultValueDTOOfInt64))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultVoidDTO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultValueDTOOfMailDTO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultListDTOOfDatosBasicosClienteDTO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultValueDTOOfNullableOfBoolean))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultListDTOOfClienteDTO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultObjectDTOOfEnteDTO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultValueDTOOfOutputFileEfDTO))]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultObjectDTOOfClienteDTO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ResultValueDTOOfByteArrayId))]
     public partial class ResultDTO : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private MessageResult[] messagesField;
         
         private int countErrorsField;
         
@@ -37,18 +29,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         private bool hasInfosField;
         
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
-        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("msg")]
-        public MessageResult[] messages {
-            get {
-                return this.messagesField;
-            }
-            set {
-                this.messagesField = value;
-                this.RaisePropertyChanged("messages");
-            }
-        }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int countErrors {
@@ -182,19 +162,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     public partial class ResultValueDTOOfMailDTO : ResultDTO {
-        
-        private MailDTO resultField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public MailDTO result {
-            get {
-                return this.resultField;
-            }
-            set {
-                this.resultField = value;
-                this.RaisePropertyChanged("result");
-            }
-        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
@@ -314,8 +281,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     public partial class EnteDTO : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private AuditInfoStructDTO auditInfoField;
-        
         private byte[] guidStampField;
         
         private string descripcionField;
@@ -364,8 +329,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         
         private long idField;
         
-        private EnteDomicilioDTO[] domiciliosField;
-        
         private EnteRelacionadoDTO[] entesRelacionadosField;
         
         private string cargoField;
@@ -383,21 +346,8 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
         private bool utilizadoField;
 
         private System.Nullable<System.DateTime> fecNacimientoField;
-        
-        private UDFProperty[] uDFExtensionPropertiesField;
 
         private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public AuditInfoStructDTO AuditInfo {
-            get {
-                return this.auditInfoField;
-            }
-            set {
-                this.auditInfoField = value;
-                this.RaisePropertyChanged("AuditInfo");
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", Order=1)]
         public byte[] GuidStamp {
@@ -663,17 +613,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayAttribute(Order=25)]
-        public EnteDomicilioDTO[] Domicilios {
-            get {
-                return this.domiciliosField;
-            }
-            set {
-                this.domiciliosField = value;
-                this.RaisePropertyChanged("Domicilios");
-            }
-        }
-        
         [System.Xml.Serialization.XmlArrayAttribute(Order=26)]
         public EnteRelacionadoDTO[] EntesRelacionados {
             get {
@@ -770,17 +709,6 @@ namespace SelfServiceWebV2.SrvClienteV5Garvotra {
             set {
                 this.fecNacimientoField = value;
                 this.RaisePropertyChanged("FecNacimiento");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlArrayAttribute(Order=35)]
-        public UDFProperty[] UDFExtensionProperties {
-            get {
-                return this.uDFExtensionPropertiesField;
-            }
-            set {
-                this.uDFExtensionPropertiesField = value;
-                this.RaisePropertyChanged("UDFExtensionProperties");
             }
         }
         

@@ -82,8 +82,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         private System.Nullable<long> numeroItemAseguradoraField;
         
-        private InspeccionDTO[] inspeccionesField;
-        
         private System.Nullable<decimal> impValorVehiculoField;
         
         private System.Nullable<System.DateTime> fecFabricacionField;
@@ -529,17 +527,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             }
         }
         
-        [System.Xml.Serialization.XmlArrayAttribute(Order=37)]
-        public InspeccionDTO[] Inspecciones {
-            get {
-                return this.inspeccionesField;
-            }
-            set {
-                this.inspeccionesField = value;
-                this.RaisePropertyChanged("Inspecciones");
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=38)]
         public System.Nullable<decimal> ImpValorVehiculo {
             get {
@@ -767,8 +754,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         private VehiculoMarcaDTO marcaField;
         
-        private VehiculoTipoDTO tipoField;
-        
         private string codVehiculoTipoCarroceriaField;
         
         private string descripcionField;
@@ -783,13 +768,7 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
         
         private string codVehiculoCajaField;
         
-        private VehiculoCombustibleDTO combustibleField;
-        
         private string codVehiculoDireccionField;
-        
-        private VehiculoGrupoDTO grupoField;
-        
-        private VehiculoGrupoModeloDTO grupoModeloField;
         
         private string codVehiculoTraccionField;
         
@@ -870,17 +849,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
-        public VehiculoTipoDTO Tipo {
-            get {
-                return this.tipoField;
-            }
-            set {
-                this.tipoField = value;
-                this.RaisePropertyChanged("Tipo");
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=6)]
         public string CodVehiculoTipoCarroceria {
             get {
@@ -958,17 +926,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
-        public VehiculoCombustibleDTO Combustible {
-            get {
-                return this.combustibleField;
-            }
-            set {
-                this.combustibleField = value;
-                this.RaisePropertyChanged("Combustible");
-            }
-        }
-        
         [System.Xml.Serialization.XmlElementAttribute(Order=14)]
         public string CodVehiculoDireccion {
             get {
@@ -977,28 +934,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
             set {
                 this.codVehiculoDireccionField = value;
                 this.RaisePropertyChanged("CodVehiculoDireccion");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
-        public VehiculoGrupoDTO Grupo {
-            get {
-                return this.grupoField;
-            }
-            set {
-                this.grupoField = value;
-                this.RaisePropertyChanged("Grupo");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
-        public VehiculoGrupoModeloDTO GrupoModelo {
-            get {
-                return this.grupoModeloField;
-            }
-            set {
-                this.grupoModeloField = value;
-                this.RaisePropertyChanged("GrupoModelo");
             }
         }
         

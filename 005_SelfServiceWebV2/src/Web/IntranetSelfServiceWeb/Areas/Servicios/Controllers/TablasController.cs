@@ -3,7 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using SelfServiceWebV2.Models;
-using SxServiceClientFactory.ClientFactory;
+using ClientFactory = SxServiceClientFactory.ClientFactory;
 using LORLAVIK.MEX.Contracts.CodigoPostal;
 using SelfServiceWebV2.Helper;
 

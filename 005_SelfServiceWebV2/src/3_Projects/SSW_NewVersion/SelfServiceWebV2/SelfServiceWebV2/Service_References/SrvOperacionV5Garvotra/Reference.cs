@@ -363,7 +363,6 @@ namespace SelfServiceWebV2.SrvOperacionV5Garvotra {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/services")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemVidaSGDTO))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemGenericoSGDTO))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ItemVehiculoSGDTO))]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class ItemGeneralSGDTO : object, System.ComponentModel.INotifyPropertyChanged {
         

@@ -1,0 +1,1 @@
+<%@ Application Inherits="SelfServiceWebV2.MvcApplication" Language="C#" %>

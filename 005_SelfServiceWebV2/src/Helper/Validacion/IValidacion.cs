@@ -1,0 +1,6 @@
+namespace SelfServiceWebV2.Helper.Validacion {
+
+  public interface IValidacion {
+    bool Valida(string p);
+  }
+}
