@@ -16,7 +16,7 @@ namespace LORLAVIKBackend
     {
         public static readonly string Carpeta = AppDomain.CurrentDomain.BaseDirectory;
         public static readonly object Bloqueo = new object();
-        public static XElement Negocios, Usuarios, Catalogos, Polizas, Formularios;
+        public static XElement Negocios, Usuarios, Catalogos, Polizas, Formularios, Garvotra;
         static long ultimoId;
 
         public static void Cargar()
@@ -26,6 +26,7 @@ namespace LORLAVIKBackend
             Catalogos = Leer("catalogos.xml");
             Polizas = Leer("polizas.xml");
             Formularios = Leer("formularios.xml");
+            Garvotra = Leer("garvotra.xml");
         }
 
         static XElement Leer(string archivo)

@@ -1,5 +1,6 @@
-// Stand-in for the insurer's LORLAVIK API server: self-hosts every contract the proxy site forwards to,
-// with basicHttpBinding on http://127.0.0.1:PORT/{InterfaceName}.svc (PORT: first argument, else appSetting Port).
+// Stand-in for the insurer's LORLAVIK API server: self-hosts every contract the proxy site forwards to and the
+// insurer's core SOAP services (Garvotra) the web app calls, with basicHttpBinding on
+// http://127.0.0.1:PORT/{InterfaceName}.svc (PORT: first argument, else appSetting Port).
 using System;
 using System.Configuration;
 using System.ServiceModel;
@@ -48,6 +49,11 @@ namespace LORLAVIKBackend
                 new[] { typeof(SrvValidacionProducto), typeof(ISrvValidacionProducto) },
                 new[] { typeof(SrvCarpetaElectronica), typeof(ISrvCarpetaElectronica) },
                 new[] { typeof(SrvGeneradorReporte), typeof(ISrvGeneradorReporte) },
+                new[] { typeof(SrvOperacionGarvotra), typeof(OperacionWebServiceSoap) },
+                new[] { typeof(SrvClienteGarvotra), typeof(ClienteWebServiceSoap) },
+                new[] { typeof(SrvProductoGarvotra), typeof(ProductoWebServiceSoap) },
+                new[] { typeof(SrvSxAlvaviaHelpers), typeof(SxAlvaviaHelpersWebServiceSoap) },
+                new[] { typeof(SrvSxSimpleDDQuery), typeof(SxSimpleDDQueryWebServiceSoap) },
             };
 
             var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue, ReaderQuotas = XmlDictionaryReaderQuotas.Max };

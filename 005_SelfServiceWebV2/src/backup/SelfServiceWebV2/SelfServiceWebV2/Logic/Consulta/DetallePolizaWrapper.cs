@@ -350,7 +350,8 @@ namespace SelfServiceWebV2.Logic.Consulta
 
         private bool ValidaInCartera(long IdOperacion)
         {
-            return true;
+            var cartera = SxServiceClientFactory.ClientFactory.ServiceFactory.GetService<ISrvConsultaCartera>("APISXV5").Invocar(AppInfo.Instance.Current.UserCurrentContextData, new RequestInvocacionConsultaCarteraDTO { Comando = AppInfo.Instance.ComandosDisponibles.GetPolizas });
+            return cartera.Result != null && cartera.Result.InfoCartera.Tables.Count > 0 && cartera.Result.InfoCartera.Tables[0].Rows.Cast<DataRow>().Any(r => Convert.ToString(r["IdOperacion"]) == IdOperacion.ToString());
         }
     }
 }
