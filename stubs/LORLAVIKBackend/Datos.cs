@@ -50,6 +50,13 @@ namespace LORLAVIKBackend
             return Interlocked.Increment(ref ultimoId);
         }
 
+        public static readonly string[] FormatosFecha = { "dd/MM/yyyy", "yyyy-MM-dd" };
+
+        public static DateTime Fecha(string valor)
+        {
+            return DateTime.ParseExact(valor, FormatosFecha, CultureInfo.InvariantCulture, DateTimeStyles.None);
+        }
+
         public static decimal Numero(string valor)
         {
             return decimal.Parse(valor, NumberStyles.Number, CultureInfo.InvariantCulture);

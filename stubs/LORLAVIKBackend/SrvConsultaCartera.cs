@@ -14,8 +14,6 @@ namespace LORLAVIKBackend
 {
     public class SrvConsultaCartera : ISrvConsultaCartera
     {
-        static readonly string[] FormatosFecha = { "dd/MM/yyyy", "yyyy-MM-dd" };
-
         public LORLAVIKResultDataDTO<ResponseConfiguracionConsultaCarteraDTO> GetConfiguracion(LORLAVIKContextoDTO contexto, RequestConfiguracionConsultaCarteraDTO request)
         {
             var r = new LORLAVIKResultDataDTO<ResponseConfiguracionConsultaCarteraDTO>();
@@ -47,7 +45,7 @@ namespace LORLAVIKBackend
                     continue;
                 string valor = enviado.Valor.Trim();
                 DateTime fecha;
-                if (tipo.StartsWith("Fecha") && !DateTime.TryParseExact(valor, FormatosFecha, CultureInfo.InvariantCulture, DateTimeStyles.None, out fecha))
+                if (tipo.StartsWith("Fecha") && !DateTime.TryParseExact(valor, Datos.FormatosFecha, CultureInfo.InvariantCulture, DateTimeStyles.None, out fecha))
                 {
                     r.AddError("FORMATO", "Fecha inválida en " + Datos.A(filtro, "titulo") + ": " + valor);
                     return r;
@@ -93,15 +91,10 @@ namespace LORLAVIKBackend
             if (tipoFiltro == "Lista")
                 return Datos.Igual(dato, valor);
             if (tipoFiltro == "FechaDesde")
-                return Fecha(dato) >= Fecha(valor);
+                return Datos.Fecha(dato) >= Datos.Fecha(valor);
             if (tipoFiltro == "FechaHasta")
-                return Fecha(dato) <= Fecha(valor);
+                return Datos.Fecha(dato) <= Datos.Fecha(valor);
             return dato.IndexOf(valor, StringComparison.OrdinalIgnoreCase) >= 0;
-        }
-
-        static DateTime Fecha(string valor)
-        {
-            return DateTime.ParseExact(valor, FormatosFecha, CultureInfo.InvariantCulture, DateTimeStyles.None);
         }
     }
 }

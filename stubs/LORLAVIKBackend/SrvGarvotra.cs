@@ -2,7 +2,6 @@
 // folder and query services, answered from Data/garvotra.xml, Data/polizas.xml and Data/negocios.xml.
 using System;
 using System.Data;
-using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -22,11 +21,6 @@ namespace LORLAVIKBackend
         public static XElement Poliza(long idOperacion)
         {
             return Datos.Polizas.Elements("poliza").FirstOrDefault(p => Datos.A(p, "IdOperacion") == idOperacion.ToString());
-        }
-
-        public static DateTime Fecha(string ddMMyyyy)
-        {
-            return DateTime.ParseExact(ddMMyyyy, "dd/MM/yyyy", CultureInfo.InvariantCulture);
         }
 
         // The insured item (a vehicle when it has a chassis) with its coverages; its plan is the policy's
@@ -77,8 +71,8 @@ namespace LORLAVIKBackend
                 CodOperacionEstado = Datos.A(poliza, "Status") == "Cancelada" ? "3" : "1",
                 CodProducto = Datos.A(poliza, "Tipo"),
                 SubProducto = new GenericDTOOfString { Id = Datos.A(op, "subProducto") },
-                FecVigenciaInicialPoliza = GarvotraSoap.Fecha(Datos.A(poliza, "VigenciaDesde")),
-                FecVigenciaFinalPoliza = GarvotraSoap.Fecha(Datos.A(poliza, "VigenciaHasta")),
+                FecVigenciaInicialPoliza = Datos.Fecha(Datos.A(poliza, "VigenciaDesde")),
+                FecVigenciaFinalPoliza = Datos.Fecha(Datos.A(poliza, "VigenciaHasta")),
                 Cliente = new GenericDTOOfInt64 { Id = (long)op.Attribute("cliente") },
                 Tomador = new GenericDTOOfInt64 { Id = (long)op.Attribute("tomador") },
                 Asegurado = new GenericDTOOfInt64 { Id = (long)op.Attribute("asegurado") },

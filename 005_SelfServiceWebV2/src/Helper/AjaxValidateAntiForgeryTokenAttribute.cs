@@ -5,7 +5,7 @@ using System.Web.Mvc;
 namespace SelfServiceWebV2.Helper {
 
   /// <summary>
-  /// Valida el token anti-falsificacion enviado por una llamada AJAX (campo __RequestVerificationToken o cabecera RequestVerificationToken)
+  /// Valida el token anti-falsificacion enviado por una llamada AJAX (campo __RequestVerificationToken)
   /// </summary>
   [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
   public class AjaxValidateAntiForgeryTokenAttribute : FilterAttribute, IAuthorizationFilter {
@@ -13,7 +13,7 @@ namespace SelfServiceWebV2.Helper {
     public void OnAuthorization(AuthorizationContext filterContext) {
       var request = filterContext.HttpContext.Request;
       var cookie = request.Cookies[AntiForgeryConfig.CookieName];
-      var token = request.Form["__RequestVerificationToken"] ?? request.Headers["RequestVerificationToken"];
+      var token = request.Form["__RequestVerificationToken"];
       AntiForgery.Validate(cookie != null ? cookie.Value : null, token);
     }
   }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
+using WelroRel.RFC.Conversiones;
 
 namespace WelroRel.RFC.Calculos
 {
@@ -45,25 +46,15 @@ namespace WelroRel.RFC.Calculos
         private static string NormalizaNombre(string value)
         {
             StringBuilder nombre = new StringBuilder();
-            bool espacioPendiente = false;
             foreach (char original in (value ?? string.Empty).ToUpperInvariant())
             {
                 char caracter = original == 'Ñ' ? original : original.ToString().Normalize(NormalizationForm.FormD)[0];
-                if (char.IsWhiteSpace(caracter))
+                if (char.IsWhiteSpace(caracter) || _ValoresNombre.ContainsKey(caracter))
                 {
-                    espacioPendiente = nombre.Length > 0;
-                }
-                else if (_ValoresNombre.ContainsKey(caracter))
-                {
-                    if (espacioPendiente)
-                    {
-                        nombre.Append(' ');
-                        espacioPendiente = false;
-                    }
                     nombre.Append(caracter);
                 }
             }
-            return nombre.ToString();
+            return NormalizarNombres.EliminaDobleEspacio(nombre.ToString()).Trim();
         }
 
         static CalculoHomoclaveNew()
