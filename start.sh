@@ -64,6 +64,8 @@ error_log $RUN/nginx-error.log;
 events {}
 http {
     access_log $RUN/nginx-access.log;
+    # longer than the callers' 100 s connection pool, so that a pooled connection is never closed under a request
+    keepalive_timeout 120s;
     client_body_temp_path $RUN/tmp/body;
     fastcgi_temp_path $RUN/tmp/fastcgi;
     proxy_temp_path $RUN/tmp/proxy;

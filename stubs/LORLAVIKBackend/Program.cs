@@ -4,6 +4,9 @@
 using System;
 using System.Configuration;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Xml;
 using EVRENO.Contracts.GeneradorReporte;
@@ -60,12 +63,31 @@ namespace LORLAVIKBackend
             foreach (var s in servicios)
             {
                 var host = new ServiceHost(s[0]);
-                host.AddServiceEndpoint(s[1], binding, String.Format("http://127.0.0.1:{0}/{1}.svc", port, s[1].Name));
+                host.AddServiceEndpoint(s[1], binding, String.Format("http://127.0.0.1:{0}/{1}.svc", port, s[1].Name)).Behaviors.Add(new CierraConexion());
                 host.Open();
             }
 
             Console.WriteLine("LORLAVIKBackend (stand-in) listening on http://127.0.0.1:{0}/", port);
             Thread.Sleep(Timeout.Infinite);
+        }
+    }
+
+    // Mono's HttpListener drops a connection idle for 15 s while the callers' pool keeps it for 100 s, and a call
+    // sent on it in that moment fails: every reply closes its connection.
+    class CierraConexion : IEndpointBehavior, IDispatchMessageInspector
+    {
+        public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher dispatcher) { dispatcher.DispatchRuntime.MessageInspectors.Add(this); }
+        public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection parameters) { }
+        public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime runtime) { }
+        public void Validate(ServiceEndpoint endpoint) { }
+        public object AfterReceiveRequest(ref Message request, IClientChannel channel, InstanceContext context) { return null; }
+
+        public void BeforeSendReply(ref Message reply, object state)
+        {
+            object existente;
+            var http = reply.Properties.TryGetValue(HttpResponseMessageProperty.Name, out existente) ? (HttpResponseMessageProperty)existente : new HttpResponseMessageProperty();
+            http.Headers[System.Net.HttpResponseHeader.Connection] = "close";
+            reply.Properties[HttpResponseMessageProperty.Name] = http;
         }
     }
 }
