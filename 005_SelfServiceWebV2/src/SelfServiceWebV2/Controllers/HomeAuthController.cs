@@ -64,7 +64,7 @@ namespace SelfServiceWebV2.Controllers
 
                 var contexto = new LORLAVIKContextoDTO { CodSistema = AppInfo.Instance.Current.UserCurrentContextData.CodSistema, CodNegocio = AppInfo.Instance.Current.UserCurrentContextData.CodNegocio, CodProducto = codProducto, Usuario = AppInfo.Instance.Current.UserCurrentContextData.Usuario  };
 
-                if(!string.IsNullOrEmpty(userName))
+                if(!string.IsNullOrEmpty(userName) && string.Equals(userName, contexto.Usuario, StringComparison.OrdinalIgnoreCase))
                     contexto.Usuario = userName;
 
                 var resultData = service.GetConfiguracion(contexto);
