@@ -14,6 +14,7 @@ namespace SelfServiceWebV2.Controllers
         }
 
         [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult Index(FormCollection form)
         {
             var response = new ServiceResponse();
