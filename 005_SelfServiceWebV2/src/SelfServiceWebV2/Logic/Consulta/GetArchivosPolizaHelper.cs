@@ -42,7 +42,7 @@ namespace SelfServiceWebV2.Logic.Consulta
 			contextDTO.UserName = AppInfo.Instance.GarvotraUserName;
 			contextDTO.culture = AppInfo.Instance.GarvotraCulture;
 			ResultListDTOOfOutputFileEfDTO val = this.SrvSxGarvotraHelpers.ListarArchivosOPUECE(contextDTO, idPoliza, idCertificado, AppInfo.Instance.GarvotraCodTipoCarpetaElectronica);
-			OutputFileEfDTO[] resultList = val.ResultList;
+			OutputFileEfDTO[] resultList = (val != null ? val.ResultList : null) ?? new OutputFileEfDTO[0];
 			for (int i = 0; i < resultList.Length; i++)
 			{
 				OutputFileEfDTO outputFileEfDTO = resultList[i];
@@ -58,7 +58,7 @@ namespace SelfServiceWebV2.Logic.Consulta
 			contextDTO.UserName = AppInfo.Instance.GarvotraUserName;
 			contextDTO.culture = AppInfo.Instance.GarvotraCulture;
 			ResultListDTOOfOPConArchivosDTO val = this.SrvSxGarvotraHelpers.HistorialPolizaConArchivosCE(contextDTO, idPoliza, idCertificado, AppInfo.Instance.GarvotraCodTipoCarpetaElectronica);
-			bool flag = val.ResultList != null;
+			bool flag = val != null && val.ResultList != null;
 			if (flag)
 			{
 				OPConArchivosDTO[] resultList = val.ResultList;
@@ -68,7 +68,7 @@ namespace SelfServiceWebV2.Logic.Consulta
 					ItemHistorialVM itemHistorialVM = new ItemHistorialVM();
 					itemHistorialVM.MotivoEndoso = oPConArchivosDTO.MotivoEndoso;
 					itemHistorialVM.FechaEndoso = oPConArchivosDTO.FechaEndoso;
-					OutputFileEfDTO[] archivos = oPConArchivosDTO.Archivos;
+					OutputFileEfDTO[] archivos = oPConArchivosDTO.Archivos ?? new OutputFileEfDTO[0];
 					for (int j = 0; j < archivos.Length; j++)
 					{
 						OutputFileEfDTO outputFileEfDTO = archivos[j];
