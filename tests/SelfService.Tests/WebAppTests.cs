@@ -14,6 +14,7 @@ namespace SelfService.Tests
     {
         [Theory]
         [InlineData("cliente1", "Cliente2024!", "\"SucessMessage\":\"LoginOK\"")]
+        [InlineData("cliente3", "Castro2024!", "\"SucessMessage\":\"LoginOK\"")]
         [InlineData("cliente1", "Cliente2025!", "\"ErrorMessage\":\"Usuario o contraseña incorrectos\"")]
         [InlineData("cliente1", "", "\"ErrorMessage\":\"Ingrese usuario y contraseña\"")]
         public async Task LoginAnswersByUserAndPassword(string user, string password, string answer)

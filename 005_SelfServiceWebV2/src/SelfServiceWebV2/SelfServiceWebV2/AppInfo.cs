@@ -109,18 +109,18 @@ namespace SelfServiceWebV2
 
             if (infoLogin.InfoUsuario != null && infoLogin.InfoUsuario.Count() > 0)
             {
-                var nombre = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_NomEnte").Valor;
-                var apellido = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_ApellidoRazonSocial").Valor;
-                var segundoapellido = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_SegundoApellido").Valor;
-                var email = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_Email").Valor;
-                var rol = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_Rol").Valor;
+                var nombre = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_NomEnte")?.Valor;
+                var apellido = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_ApellidoRazonSocial")?.Valor;
+                var segundoapellido = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_SegundoApellido")?.Valor;
+                var email = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_Email")?.Valor;
+                var rol = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_Rol")?.Valor;
                 codSponsor = infoLogin.CodNegocio;
 
                 authData.Email = email;
                 authData.NombreVisible = nombre + " " + apellido + " " + segundoapellido;
                 authData.Rol = rol;
 
-                contexto.Usuario = infoLogin.InfoUsuario.Where(c=>c.Codigo=="USR_UserName").FirstOrDefault().Valor;
+                contexto.Usuario = infoLogin.InfoUsuario.Where(c=>c.Codigo=="USR_UserName").FirstOrDefault()?.Valor ?? contexto.Usuario;
             }
 
             authData.UserCurrentContextData = contexto;
