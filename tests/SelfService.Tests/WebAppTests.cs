@@ -76,6 +76,7 @@ namespace SelfService.Tests
             Assert.Contains("\"ErrorCode\":\"PASSWORD_CONFIRMACION\"", refused);
             var changed = await web.Post("RestorePass/Index", "var_USR_Password", "Temporal1", "var_USR_PasswordNuevo", "Nuevo2025!", "var_USR_PasswordConfirmacion", "Nuevo2025!");
             Assert.Contains("\"SucessMessage\":\"La contraseña fue modificada\"", changed);
+            Assert.Equal("/HomeAuth", (await web.Http.GetAsync("HomeAuth/RedirectByRol")).Headers.Location.OriginalString);
 
             await WebSession.LogIn("nuevo1", "Nuevo2025!", "\"SucessMessage\":\"LoginOK\"");
         }

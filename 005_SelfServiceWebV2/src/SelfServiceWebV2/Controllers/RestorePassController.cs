@@ -34,6 +34,7 @@ namespace SelfServiceWebV2.Controllers
                 {
                     var currentV2 = AppInfo.Instance.Current;
                     currentV2.LoginResult.Categoria = "Login Ok";
+                    currentV2.LoginResult.Result = "LoginOK";
 
                     AppInfo.Instance.UpdateLogin(currentV2);
                     

@@ -67,6 +67,10 @@ namespace SelfServiceWebV2
                 {
                     filterContext.Result = new RedirectToRouteResult(new RouteValueDictionary(new { controller = "Home", action = "Unauthorised" }));
                 }
+                if (filterContext.Result == null)
+                {
+                    base.HandleUnauthorizedRequest(filterContext);
+                }
             }
             else
             {
