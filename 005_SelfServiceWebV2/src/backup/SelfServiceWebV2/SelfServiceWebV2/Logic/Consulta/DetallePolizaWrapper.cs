@@ -108,6 +108,7 @@ namespace SelfServiceWebV2.Logic.Consulta
             }
             catch (Exception)
             {
+                output.Mensaje = "No se pudieron obtener los datos de la póliza";
             }
 
             return output;
