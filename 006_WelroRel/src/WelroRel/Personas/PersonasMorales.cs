@@ -9,7 +9,7 @@ namespace WelroRel.RFC.Personas
     {
         #region Declaracion de variables privadas
         private static Regex _RgCaracEspeciales = new Regex(@"(?<=\w)" + string.Join(@"|(?<=\w)", HastTables.CaracteresEspeciales.GetPatterns(false)) + "|" + string.Join(@"(?=\w)|", HastTables.CaracteresEspeciales.GetPatterns(false)), RegexOptions.Compiled | RegexOptions.IgnoreCase);
-        private static Regex _RgCaracEspSolos = new Regex(@"[" + string.Join("|", HastTables.CaracteresEspeciales.GetPatterns(false)) + @"]+", RegexOptions.Compiled | RegexOptions.IgnoreCase);
+        private static Regex _RgCaracEspSolos = new Regex(@"(?:" + string.Join("|", HastTables.CaracteresEspeciales.GetPatterns(false)) + @")+", RegexOptions.Compiled | RegexOptions.IgnoreCase);
         private static Regex _RgSiglas = new Regex(@"(?<=^\w|[\s,;\.][\w])\.", RegexOptions.Compiled | RegexOptions.IgnoreCase);
         private static char[] _RomansArray = { 'I', 'X', 'C', 'M', 'L', 'V', 'D' };
         #endregion
