@@ -71,9 +71,9 @@ namespace SelfServiceWebV2.Areas.Servicios.Controllers
 
             if (result.IsOk)
             {
-                var nombres = result.Result.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_NomEnte").Valor;
-                var apellidoPaterno = result.Result.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_ApellidoRazonSocial").Valor;
-                var apellidoMaterno = result.Result.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_SegundoApellido").Valor;
+                var nombres = result.Result.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_NomEnte")?.Valor;
+                var apellidoPaterno = result.Result.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_ApellidoRazonSocial")?.Valor;
+                var apellidoMaterno = result.Result.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_SegundoApellido")?.Valor;
 
                 displayName = nombres + " " + apellidoPaterno + " " + apellidoMaterno;
             }
