@@ -30,8 +30,7 @@ namespace SelfServiceWebV2.Logic
 		{
 			LORLAVIKContextoDTO userCurrentContextData = AppInfo.Instance.Current.UserCurrentContextData;
 			LORLAVIKResultDataDTO<ConfiguracionSponsorDTO> configuracionSponsor = SrvAssetInfoCache.SrvConfiguracionSponsor.GetConfiguracionSponsor(userCurrentContextData.CodSistema, userCurrentContextData.CodNegocio, codSponsor);
-			bool flag = !configuracionSponsor.IsOk || configuracionSponsor.Result == null;
-			if (!flag)
+			if (configuracionSponsor.IsOk && configuracionSponsor.Result != null)
 			{
 				foreach (ConfiguracionAssetDTO configuracionAssetDTO in configuracionSponsor.Result.Assets)
 				{
@@ -49,16 +48,14 @@ namespace SelfServiceWebV2.Logic
 			try
 			{
 				string cacheKeyById = SrvAssetInfoCache.GetCacheKeyById(codSponsor, idAsset, null);
-				bool flag = SrvAssetInfoCache.Cache.Contains(cacheKeyById, null);
-				if (flag)
+				if (SrvAssetInfoCache.Cache.Contains(cacheKeyById, null))
 				{
 					configuracionAssetDTO = (ConfiguracionAssetDTO)SrvAssetInfoCache.Cache.Get(cacheKeyById, null);
 				}
 				else
 				{
 					LORLAVIKResultDataDTO<ConfiguracionAssetDTO> configuracionAssetById = SrvAssetInfoCache.SrvConfiguracionSponsor.GetConfiguracionAssetById(idAsset);
-					bool flag2 = configuracionAssetById.IsOk && configuracionAssetById.Result != null;
-					if (flag2)
+					if (configuracionAssetById.IsOk && configuracionAssetById.Result != null)
 					{
 						SrvAssetInfoCache.Add(codSponsor, configuracionAssetById.Result);
 					}
@@ -78,16 +75,14 @@ namespace SelfServiceWebV2.Logic
 			try
 			{
 				string cacheKeyByCode = SrvAssetInfoCache.GetCacheKeyByCode(codSponsor, codAsset, codProducto);
-				bool flag = SrvAssetInfoCache.Cache.Contains(cacheKeyByCode, null);
-				if (flag)
+				if (SrvAssetInfoCache.Cache.Contains(cacheKeyByCode, null))
 				{
 					configuracionAssetDTO = (ConfiguracionAssetDTO)SrvAssetInfoCache.Cache.Get(cacheKeyByCode, null);
 				}
 				else
 				{
 					LORLAVIKResultDataDTO<ConfiguracionAssetDTO> lorlaVikResultDataDTO = null;
-					bool flag2 = !string.IsNullOrEmpty(codProducto);
-					if (flag2)
+					if (!string.IsNullOrEmpty(codProducto))
 					{
 						LORLAVIKContextoDTO userCurrentContextData = AppInfo.Instance.Current.UserCurrentContextData;
 						lorlaVikResultDataDTO = SrvAssetInfoCache.SrvConfiguracionSponsor.GetConfiguracionAssetProductoByCodigo(userCurrentContextData.CodSistema, userCurrentContextData.CodNegocio, codSponsor, codProducto, codAsset);
@@ -97,8 +92,7 @@ namespace SelfServiceWebV2.Logic
 						LORLAVIKContextoDTO userCurrentContextData = AppInfo.Instance.Current.UserCurrentContextData;
 						lorlaVikResultDataDTO = SrvAssetInfoCache.SrvConfiguracionSponsor.GetConfiguracionAssetSponsorByCodigo(userCurrentContextData.CodSistema, userCurrentContextData.CodNegocio, codSponsor, codAsset);
 					}
-					bool flag3 = lorlaVikResultDataDTO.IsOk && lorlaVikResultDataDTO.Result != null;
-					if (flag3)
+					if (lorlaVikResultDataDTO.IsOk && lorlaVikResultDataDTO.Result != null)
 					{
 						SrvAssetInfoCache.Add(codSponsor, lorlaVikResultDataDTO.Result);
 					}
@@ -115,11 +109,9 @@ namespace SelfServiceWebV2.Logic
 		{
 			try
 			{
-				bool flag = SrvAssetInfoCache.Cache.Contains(key, null);
-				if (flag)
+				if (SrvAssetInfoCache.Cache.Contains(key, null))
 				{
-					bool flag2 = !SrvAssetInfoCache.ReadWriteLock.IsReadLockHeld;
-					if (flag2)
+					if (!SrvAssetInfoCache.ReadWriteLock.IsReadLockHeld)
 					{
 						SrvAssetInfoCache.ReadWriteLock.EnterWriteLock();
 					}
@@ -142,8 +134,7 @@ namespace SelfServiceWebV2.Logic
 				}
 				else
 				{
-					bool flag3 = !SrvAssetInfoCache.ReadWriteLock.IsReadLockHeld;
-					if (flag3)
+					if (!SrvAssetInfoCache.ReadWriteLock.IsReadLockHeld)
 					{
 						SrvAssetInfoCache.ReadWriteLock.EnterWriteLock();
 					}

@@ -13,8 +13,7 @@ namespace SelfServiceWebV2.Logic.Consulta
 		{
 			get
 			{
-				bool flag = CoberturasHelper.instancia == null;
-				if (flag)
+				if (CoberturasHelper.instancia == null)
 				{
 					CoberturasHelper.instancia = new CoberturasHelper();
 				}
@@ -31,28 +30,24 @@ namespace SelfServiceWebV2.Logic.Consulta
 				decimal impSumaAsegurada = op.BienesMov[0].ImpSumaAsegurada;
 				foreach (ItemCoberturaDTO itemCoberturaDTO in itemsCobertura)
 				{
-					bool flag = itemCoberturaDTO.Cobertura.Id != op.BienesMov[0].Cobertura.Id;
-					if (flag)
+					if (itemCoberturaDTO.Cobertura.Id != op.BienesMov[0].Cobertura.Id)
 					{
 						CoberturaVM coberturaVM = new CoberturaVM();
 						coberturaVM.Descripcion = itemCoberturaDTO.DescItemEspecifico;
 						coberturaVM.Codigo = itemCoberturaDTO.Cobertura.Id;
-						bool flag2 = coberturasAmparadas.Contains(itemCoberturaDTO.Cobertura.Id);
-						if (flag2)
+						if (coberturasAmparadas.Contains(itemCoberturaDTO.Cobertura.Id))
 						{
 							coberturaVM.SumaAsegurada = "Amparada";
 						}
 						else
 						{
-							bool flag3 = !itemCoberturaDTO.ImpSumaAseguradaEspecifico.HasValue;
-							if (flag3)
+							if (!itemCoberturaDTO.ImpSumaAseguradaEspecifico.HasValue)
 							{
 								coberturaVM.SumaAsegurada = "N/A";
 							}
 							else
 							{
-								bool flag4 = (itemCoberturaDTO.ImpSumaAseguradaEspecifico.Value == impSumaAsegurada) || (itemCoberturaDTO.ImpSumaAseguradaEspecifico.Value == 0m);
-								if (flag4)
+								if ((itemCoberturaDTO.ImpSumaAseguradaEspecifico.Value == impSumaAsegurada) || (itemCoberturaDTO.ImpSumaAseguradaEspecifico.Value == 0m))
 								{
 									coberturaVM.SumaAsegurada = "Valor Comercial";
 								}
@@ -62,8 +57,7 @@ namespace SelfServiceWebV2.Logic.Consulta
 								}
 							}
 						}
-						bool flag5 = itemCoberturaDTO.Deducible && itemCoberturaDTO.PorDeducible.GetValueOrDefault(0m) > 0m;
-						if (flag5)
+						if (itemCoberturaDTO.Deducible && itemCoberturaDTO.PorDeducible.GetValueOrDefault(0m) > 0m)
 						{
 							string str = ((int)itemCoberturaDTO.PorDeducible.Value).ToString();
 							coberturaVM.Deducible = string.Format("{0} %", str);
@@ -86,8 +80,7 @@ namespace SelfServiceWebV2.Logic.Consulta
 			Dictionary<string, List<string>> garvotraCoberturasAmparadas = AppInfo.Instance.GarvotraCoberturasAmparadas;
 			List<string> list = new List<string>();
 			garvotraCoberturasAmparadas.TryGetValue(op.SubProducto.Id, out list);
-			bool flag = list == null;
-			if (flag)
+			if (list == null)
 			{
 				list = new List<string>();
 			}

@@ -15,8 +15,7 @@ namespace SelfServiceWebV2.Logic.Consulta
 		{
 			get
 			{
-				bool flag = GetArchivosPolizaHelper.instancia == null;
-				if (flag)
+				if (GetArchivosPolizaHelper.instancia == null)
 				{
 					GetArchivosPolizaHelper.instancia = new GetArchivosPolizaHelper();
 				}
@@ -58,8 +57,7 @@ namespace SelfServiceWebV2.Logic.Consulta
 			contextDTO.UserName = AppInfo.Instance.GarvotraUserName;
 			contextDTO.culture = AppInfo.Instance.GarvotraCulture;
 			ResultListDTOOfOPConArchivosDTO val = this.SrvSxGarvotraHelpers.HistorialPolizaConArchivosCE(contextDTO, idPoliza, idCertificado, AppInfo.Instance.GarvotraCodTipoCarpetaElectronica);
-			bool flag = val != null && val.ResultList != null;
-			if (flag)
+			if (val != null && val.ResultList != null)
 			{
 				OPConArchivosDTO[] resultList = val.ResultList;
 				for (int i = 0; i < resultList.Length; i++)
@@ -87,9 +85,8 @@ namespace SelfServiceWebV2.Logic.Consulta
 			contextDTO.UserName = AppInfo.Instance.GarvotraUserName;
 			contextDTO.culture = AppInfo.Instance.GarvotraCulture;
 			ResultValueDTOOfArrayOfByte archivoCE = this.SrvOpGarvotra.GetArchivoCE(contextDTO, idArchivo, nombreArchivo);
-			bool flag = archivoCE.result != null;
 			byte[] result;
-			if (flag)
+			if (archivoCE.result != null)
 			{
 				result = archivoCE.result;
 			}
