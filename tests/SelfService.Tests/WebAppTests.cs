@@ -38,6 +38,8 @@ namespace SelfService.Tests
             var links = Regex.Matches(await web.Get("HomeAuth/Index"), "GoToPhoenix\\?codProducto=(\\w+)\">([^<]+)<").Cast<Match>();
 
             Assert.Equal(new[] { "CASAHAB Casa Habitación", "AUTO Auto Individual" }, links.Select(m => m.Groups[1].Value + " " + m.Groups[2].Value));
+            await WebSession.LogIn("incompleto1", "Incompleto1");
+            Assert.Contains("<img src=\"/AssetFile/Download?idAsset=11\" alt=\"logo\"", await web.Get("HomeAuth/Index"));
         }
 
         [Fact]

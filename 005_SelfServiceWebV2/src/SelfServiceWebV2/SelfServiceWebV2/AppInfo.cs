@@ -18,7 +18,6 @@ namespace SelfServiceWebV2
     public class AppInfo
     {
         AppInfo() { }
-        string codSponsor;
         private static AppInfo instance;
 
         public static AppInfo Instance {
@@ -95,10 +94,11 @@ namespace SelfServiceWebV2
 
         public string CodSponsor {
             get {
-                return !String.IsNullOrEmpty(this.codSponsor) ? this.codSponsor : "ANONIMO";
+                var codSponsor = HttpContext.Current.Session["__SxCodSponsor"] as string;
+                return !String.IsNullOrEmpty(codSponsor) ? codSponsor : "ANONIMO";
             }
             set {
-                this.codSponsor = value;
+                HttpContext.Current.Session["__SxCodSponsor"] = value;
             }
         }
 
@@ -114,7 +114,7 @@ namespace SelfServiceWebV2
                 var segundoapellido = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_SegundoApellido")?.Valor;
                 var email = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_Email")?.Valor;
                 var rol = infoLogin.InfoUsuario.FirstOrDefault(c => c.Codigo == "USR_Rol")?.Valor;
-                codSponsor = infoLogin.CodNegocio;
+                CodSponsor = infoLogin.CodNegocio;
 
                 authData.Email = email;
                 authData.NombreVisible = nombre + " " + apellido + " " + segundoapellido;
