@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Security.Cryptography;
 using System.Text;
@@ -8,7 +9,7 @@ namespace WelroRel.Crypto
     public class Crypto
     {
         #region Declaracion de variables privadas
-        private const string FraseClave = "WelroRel.Crypto.SelfService";
+        private static readonly string FraseClave = ConfigurationManager.AppSettings["WelroRel.Crypto:FraseClave"];
         private static readonly byte[] _Sal = Encoding.UTF8.GetBytes("WelroRel-Sal-2019");
         private const int Iteraciones = 10000;
         private static readonly Crypto _Instance = new Crypto();
